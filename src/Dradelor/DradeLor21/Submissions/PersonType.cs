@@ -1,0 +1,12 @@
+using Dradelor.Interfaces;
+
+namespace Dradelor.DradeLor21.Submissions
+{
+    /// <summary>
+    /// Schema-specific employee type; behaviour comes entirely from DradelorEmployeeContext.
+    /// </summary>
+    public class PersonType : DradelorEmployeeContext
+    {
+        public PersonType() { }
+    }
+}

@@ -1,0 +1,1263 @@
+namespace Syvetix.Dradelor.Dradelor21.Submissions {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.irs.gov/efile")]
+    public class StateAnnualType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool _shouldSerializeNoPayrollAnnualElect;
+
+        private bool _shouldSerializeNoPayrollElect;
+
+        private bool _shouldSerializeSubmitW2;
+
+        private bool _shouldSerializeFinalReturnElect;
+        
+        private ReturnHeaderStateType _returnHeader;
+        
+        private string _taxYear;
+        
+        private CheckboxType _finalReturnElect;
+
+        private bool finalReturnElectFieldSpecified;
+        
+        private System.DateTime _dateFinalWagesPaid;
+
+        private bool dateFinalWagesPaidFieldSpecified;
+        
+        private StateAnnualTypeSubmitW2 _submitW2;
+        
+        private bool submitW2FieldSpecified;
+        
+        private string _numberOfEmployees;
+        
+        private CheckboxType _noPayrollElect;
+
+        private bool noPayrollElectFieldSpecified;
+        
+        private CheckboxType _noPayrollAnnualElect;
+
+        private bool noPayrollAnnualElectFieldSpecified;
+        
+        private string _numberOfRecords;
+        
+        private string _numberOfPeriods;
+        
+        private decimal _totalWagesYear;
+
+        private bool totalWagesYearFieldSpecified;
+        
+        private decimal _totalIncomeTaxWithheld;
+
+        private bool totalIncomeTaxWithheldFieldSpecified;
+        
+        private decimal _taxWithheldYear;
+
+        private bool taxWithheldYearFieldSpecified;
+        
+        private decimal _uITaxableWagesYear;
+
+        private bool uITaxableWagesYearFieldSpecified;
+        
+        private decimal _uITaxRate;
+
+        private bool uITaxRateFieldSpecified;
+        
+        private decimal _uITaxesYear;
+
+        private bool uITaxesYearFieldSpecified;
+        
+        private decimal _employmentTrainingTaxRate;
+
+        private bool employmentTrainingTaxRateFieldSpecified;
+        
+        private decimal _employmentTrainingTaxesYear;
+
+        private bool employmentTrainingTaxesYearFieldSpecified;
+        
+        private decimal _dITaxableWagesYear;
+
+        private bool dITaxableWagesYearFieldSpecified;
+        
+        private decimal _dITaxRate;
+
+        private bool dITaxRateFieldSpecified;
+        
+        private decimal _dITaxesYear;
+
+        private bool dITaxesYearFieldSpecified;
+        
+        private decimal _totalContributionsYear;
+
+        private bool totalContributionsYearFieldSpecified;
+        
+        private System.Collections.Generic.List<StateAnnualTypeCredit> _credit;
+        
+        private decimal _totalCreditsYear;
+
+        private bool totalCreditsYearFieldSpecified;
+        
+        private object _item;
+
+        private bool _returnHeaderSpecified;
+
+        private bool _taxYearSpecified;
+
+        private bool _numberOfEmployeesSpecified;
+
+        private bool _numberOfRecordsSpecified;
+
+        private bool _numberOfPeriodsSpecified;
+
+        private bool _creditSpecified;
+
+        private bool _itemSpecified;
+        
+        private decimal _ruralInfrastructureAmount;
+
+        private bool ruralInfrastructureAmountFieldSpecified;
+        
+        private System.Collections.Generic.List<StateAnnualTypeLiabilityPeriodAmount> _liabilityPeriodAmount;
+        
+        private AnnualPayRollType _annualPayRoll;
+        
+        private decimal _amountWithheld1stQuarter;
+
+        private bool amountWithheld1stQuarterFieldSpecified;
+        
+        private decimal _amountWithheld2ndQuarter;
+
+        private bool amountWithheld2ndQuarterFieldSpecified;
+        
+        private decimal _amountWithheld3rdQuarter;
+
+        private bool amountWithheld3rdQuarterFieldSpecified;
+        
+        private decimal _amountWithheld4thQuarter;
+
+        private bool amountWithheld4thQuarterFieldSpecified;
+        
+        private StatePaymentType _payment;
+
+        private bool _liabilityPeriodAmountSpecified;
+
+        private bool _annualPayRollSpecified;
+
+        private bool _paymentSpecified;
+
+        private static System.Xml.Serialization.XmlSerializer serializer;
+
+        /// <remarks/>
+        public StateAnnualType() {
+            this._payment = new StatePaymentType();
+            this._annualPayRoll = new AnnualPayRollType();
+            this._liabilityPeriodAmount = new System.Collections.Generic.List<StateAnnualTypeLiabilityPeriodAmount>();
+            this._credit = new System.Collections.Generic.List<StateAnnualTypeCredit>();
+            this._returnHeader = new ReturnHeaderStateType();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ReturnHeaderStateType ReturnHeader {
+            get {
+                return this._returnHeader;
+            }
+            set {
+                if (object.ReferenceEquals(this._returnHeader, value)) {
+                    return;
+                }
+                if (((this._returnHeader == null) || (this._returnHeader.Equals(value) != true))) {
+                    this._returnHeader = value;
+                    this.OnPropertyChanged("ReturnHeader");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear", Order=1)]
+        public string TaxYear {
+            get {
+                return this._taxYear;
+            }
+            set {
+                if ((this._taxYear == value)) {
+                    return;
+                }
+                if (((this._taxYear == null) || (this._taxYear.Equals(value) != true))) {
+                    this._taxYear = value;
+                    this.OnPropertyChanged("TaxYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public CheckboxType FinalReturnElect {
+            get {
+                return this._finalReturnElect;
+            }
+            set {
+                if ((this._finalReturnElect.Equals(value) != true)) {
+                    this._finalReturnElect = value;
+                    this.OnPropertyChanged("FinalReturnElect");
+                }
+                this._shouldSerializeFinalReturnElect = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FinalReturnElectSpecified {
+            get {
+                return this.finalReturnElectFieldSpecified;
+            }
+            set {
+                if ((this.finalReturnElectFieldSpecified.Equals(value) != true)) {
+                    this.finalReturnElectFieldSpecified = value;
+                    this.OnPropertyChanged("FinalReturnElectSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=3)]
+        public System.DateTime DateFinalWagesPaid {
+            get {
+                return this._dateFinalWagesPaid;
+            }
+            set {
+                if ((this._dateFinalWagesPaid.Equals(value) != true)) {
+                    this._dateFinalWagesPaid = value;
+                    this.OnPropertyChanged("DateFinalWagesPaid");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DateFinalWagesPaidSpecified {
+            get {
+                return this.dateFinalWagesPaidFieldSpecified;
+            }
+            set {
+                if ((this.dateFinalWagesPaidFieldSpecified.Equals(value) != true)) {
+                    this.dateFinalWagesPaidFieldSpecified = value;
+                    this.OnPropertyChanged("DateFinalWagesPaidSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public StateAnnualTypeSubmitW2 SubmitW2 {
+            get {
+                return this._submitW2;
+            }
+            set {
+                if ((this._submitW2.Equals(value) != true)) {
+                    this._submitW2 = value;
+                    this.OnPropertyChanged("SubmitW2");
+                }
+                this._shouldSerializeSubmitW2 = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubmitW2Specified {
+            get {
+                return this.submitW2FieldSpecified;
+            }
+            set {
+                if ((this.submitW2FieldSpecified.Equals(value) != true)) {
+                    this.submitW2FieldSpecified = value;
+                    this.OnPropertyChanged("SubmitW2Specified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=5)]
+        public string NumberOfEmployees {
+            get {
+                return this._numberOfEmployees;
+            }
+            set {
+                if ((this._numberOfEmployees == value)) {
+                    return;
+                }
+                if (((this._numberOfEmployees == null) || (this._numberOfEmployees.Equals(value) != true))) {
+                    this._numberOfEmployees = value;
+                    this.OnPropertyChanged("NumberOfEmployees");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public CheckboxType NoPayrollElect {
+            get {
+                return this._noPayrollElect;
+            }
+            set {
+                if ((this._noPayrollElect.Equals(value) != true)) {
+                    this._noPayrollElect = value;
+                    this.OnPropertyChanged("NoPayrollElect");
+                }
+                this._shouldSerializeNoPayrollElect = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NoPayrollElectSpecified {
+            get {
+                return this.noPayrollElectFieldSpecified;
+            }
+            set {
+                if ((this.noPayrollElectFieldSpecified.Equals(value) != true)) {
+                    this.noPayrollElectFieldSpecified = value;
+                    this.OnPropertyChanged("NoPayrollElectSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public CheckboxType NoPayrollAnnualElect {
+            get {
+                return this._noPayrollAnnualElect;
+            }
+            set {
+                if ((this._noPayrollAnnualElect.Equals(value) != true)) {
+                    this._noPayrollAnnualElect = value;
+                    this.OnPropertyChanged("NoPayrollAnnualElect");
+                }
+                this._shouldSerializeNoPayrollAnnualElect = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NoPayrollAnnualElectSpecified {
+            get {
+                return this.noPayrollAnnualElectFieldSpecified;
+            }
+            set {
+                if ((this.noPayrollAnnualElectFieldSpecified.Equals(value) != true)) {
+                    this.noPayrollAnnualElectFieldSpecified = value;
+                    this.OnPropertyChanged("NoPayrollAnnualElectSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=8)]
+        public string NumberOfRecords {
+            get {
+                return this._numberOfRecords;
+            }
+            set {
+                if ((this._numberOfRecords == value)) {
+                    return;
+                }
+                if (((this._numberOfRecords == null) || (this._numberOfRecords.Equals(value) != true))) {
+                    this._numberOfRecords = value;
+                    this.OnPropertyChanged("NumberOfRecords");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=9)]
+        public string NumberOfPeriods {
+            get {
+                return this._numberOfPeriods;
+            }
+            set {
+                if ((this._numberOfPeriods == value)) {
+                    return;
+                }
+                if (((this._numberOfPeriods == null) || (this._numberOfPeriods.Equals(value) != true))) {
+                    this._numberOfPeriods = value;
+                    this.OnPropertyChanged("NumberOfPeriods");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public decimal TotalWagesYear {
+            get {
+                return this._totalWagesYear;
+            }
+            set {
+                if ((this._totalWagesYear.Equals(value) != true)) {
+                    this._totalWagesYear = value;
+                    this.OnPropertyChanged("TotalWagesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalWagesYearSpecified {
+            get {
+                return this.totalWagesYearFieldSpecified;
+            }
+            set {
+                if ((this.totalWagesYearFieldSpecified.Equals(value) != true)) {
+                    this.totalWagesYearFieldSpecified = value;
+                    this.OnPropertyChanged("TotalWagesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public decimal TotalIncomeTaxWithheld {
+            get {
+                return this._totalIncomeTaxWithheld;
+            }
+            set {
+                if ((this._totalIncomeTaxWithheld.Equals(value) != true)) {
+                    this._totalIncomeTaxWithheld = value;
+                    this.OnPropertyChanged("TotalIncomeTaxWithheld");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalIncomeTaxWithheldSpecified {
+            get {
+                return this.totalIncomeTaxWithheldFieldSpecified;
+            }
+            set {
+                if ((this.totalIncomeTaxWithheldFieldSpecified.Equals(value) != true)) {
+                    this.totalIncomeTaxWithheldFieldSpecified = value;
+                    this.OnPropertyChanged("TotalIncomeTaxWithheldSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public decimal TaxWithheldYear {
+            get {
+                return this._taxWithheldYear;
+            }
+            set {
+                if ((this._taxWithheldYear.Equals(value) != true)) {
+                    this._taxWithheldYear = value;
+                    this.OnPropertyChanged("TaxWithheldYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TaxWithheldYearSpecified {
+            get {
+                return this.taxWithheldYearFieldSpecified;
+            }
+            set {
+                if ((this.taxWithheldYearFieldSpecified.Equals(value) != true)) {
+                    this.taxWithheldYearFieldSpecified = value;
+                    this.OnPropertyChanged("TaxWithheldYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public decimal UITaxableWagesYear {
+            get {
+                return this._uITaxableWagesYear;
+            }
+            set {
+                if ((this._uITaxableWagesYear.Equals(value) != true)) {
+                    this._uITaxableWagesYear = value;
+                    this.OnPropertyChanged("UITaxableWagesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UITaxableWagesYearSpecified {
+            get {
+                return this.uITaxableWagesYearFieldSpecified;
+            }
+            set {
+                if ((this.uITaxableWagesYearFieldSpecified.Equals(value) != true)) {
+                    this.uITaxableWagesYearFieldSpecified = value;
+                    this.OnPropertyChanged("UITaxableWagesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public decimal UITaxRate {
+            get {
+                return this._uITaxRate;
+            }
+            set {
+                if ((this._uITaxRate.Equals(value) != true)) {
+                    this._uITaxRate = value;
+                    this.OnPropertyChanged("UITaxRate");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UITaxRateSpecified {
+            get {
+                return this.uITaxRateFieldSpecified;
+            }
+            set {
+                if ((this.uITaxRateFieldSpecified.Equals(value) != true)) {
+                    this.uITaxRateFieldSpecified = value;
+                    this.OnPropertyChanged("UITaxRateSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public decimal UITaxesYear {
+            get {
+                return this._uITaxesYear;
+            }
+            set {
+                if ((this._uITaxesYear.Equals(value) != true)) {
+                    this._uITaxesYear = value;
+                    this.OnPropertyChanged("UITaxesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UITaxesYearSpecified {
+            get {
+                return this.uITaxesYearFieldSpecified;
+            }
+            set {
+                if ((this.uITaxesYearFieldSpecified.Equals(value) != true)) {
+                    this.uITaxesYearFieldSpecified = value;
+                    this.OnPropertyChanged("UITaxesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public decimal EmploymentTrainingTaxRate {
+            get {
+                return this._employmentTrainingTaxRate;
+            }
+            set {
+                if ((this._employmentTrainingTaxRate.Equals(value) != true)) {
+                    this._employmentTrainingTaxRate = value;
+                    this.OnPropertyChanged("EmploymentTrainingTaxRate");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EmploymentTrainingTaxRateSpecified {
+            get {
+                return this.employmentTrainingTaxRateFieldSpecified;
+            }
+            set {
+                if ((this.employmentTrainingTaxRateFieldSpecified.Equals(value) != true)) {
+                    this.employmentTrainingTaxRateFieldSpecified = value;
+                    this.OnPropertyChanged("EmploymentTrainingTaxRateSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public decimal EmploymentTrainingTaxesYear {
+            get {
+                return this._employmentTrainingTaxesYear;
+            }
+            set {
+                if ((this._employmentTrainingTaxesYear.Equals(value) != true)) {
+                    this._employmentTrainingTaxesYear = value;
+                    this.OnPropertyChanged("EmploymentTrainingTaxesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EmploymentTrainingTaxesYearSpecified {
+            get {
+                return this.employmentTrainingTaxesYearFieldSpecified;
+            }
+            set {
+                if ((this.employmentTrainingTaxesYearFieldSpecified.Equals(value) != true)) {
+                    this.employmentTrainingTaxesYearFieldSpecified = value;
+                    this.OnPropertyChanged("EmploymentTrainingTaxesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public decimal DITaxableWagesYear {
+            get {
+                return this._dITaxableWagesYear;
+            }
+            set {
+                if ((this._dITaxableWagesYear.Equals(value) != true)) {
+                    this._dITaxableWagesYear = value;
+                    this.OnPropertyChanged("DITaxableWagesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DITaxableWagesYearSpecified {
+            get {
+                return this.dITaxableWagesYearFieldSpecified;
+            }
+            set {
+                if ((this.dITaxableWagesYearFieldSpecified.Equals(value) != true)) {
+                    this.dITaxableWagesYearFieldSpecified = value;
+                    this.OnPropertyChanged("DITaxableWagesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public decimal DITaxRate {
+            get {
+                return this._dITaxRate;
+            }
+            set {
+                if ((this._dITaxRate.Equals(value) != true)) {
+                    this._dITaxRate = value;
+                    this.OnPropertyChanged("DITaxRate");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DITaxRateSpecified {
+            get {
+                return this.dITaxRateFieldSpecified;
+            }
+            set {
+                if ((this.dITaxRateFieldSpecified.Equals(value) != true)) {
+                    this.dITaxRateFieldSpecified = value;
+                    this.OnPropertyChanged("DITaxRateSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public decimal DITaxesYear {
+            get {
+                return this._dITaxesYear;
+            }
+            set {
+                if ((this._dITaxesYear.Equals(value) != true)) {
+                    this._dITaxesYear = value;
+                    this.OnPropertyChanged("DITaxesYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DITaxesYearSpecified {
+            get {
+                return this.dITaxesYearFieldSpecified;
+            }
+            set {
+                if ((this.dITaxesYearFieldSpecified.Equals(value) != true)) {
+                    this.dITaxesYearFieldSpecified = value;
+                    this.OnPropertyChanged("DITaxesYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public decimal TotalContributionsYear {
+            get {
+                return this._totalContributionsYear;
+            }
+            set {
+                if ((this._totalContributionsYear.Equals(value) != true)) {
+                    this._totalContributionsYear = value;
+                    this.OnPropertyChanged("TotalContributionsYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalContributionsYearSpecified {
+            get {
+                return this.totalContributionsYearFieldSpecified;
+            }
+            set {
+                if ((this.totalContributionsYearFieldSpecified.Equals(value) != true)) {
+                    this.totalContributionsYearFieldSpecified = value;
+                    this.OnPropertyChanged("TotalContributionsYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Credit", Order=22)]
+        public System.Collections.Generic.List<StateAnnualTypeCredit> Credit {
+            get {
+                return this._credit;
+            }
+            set {
+                if (object.ReferenceEquals(this._credit, value)) {
+                    return;
+                }
+                if (((this._credit == null) || (this._credit.Equals(value) != true))) {
+                    this._credit = value;
+                    this.OnPropertyChanged("Credit");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public decimal TotalCreditsYear {
+            get {
+                return this._totalCreditsYear;
+            }
+            set {
+                if ((this._totalCreditsYear.Equals(value) != true)) {
+                    this._totalCreditsYear = value;
+                    this.OnPropertyChanged("TotalCreditsYear");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalCreditsYearSpecified {
+            get {
+                return this.totalCreditsYearFieldSpecified;
+            }
+            set {
+                if ((this.totalCreditsYearFieldSpecified.Equals(value) != true)) {
+                    this.totalCreditsYearFieldSpecified = value;
+                    this.OnPropertyChanged("TotalCreditsYearSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("WHBalanceDue", typeof(decimal), Order=24)]
+        [System.Xml.Serialization.XmlElementAttribute("WHOverpayment", typeof(StateAnnualTypeWHOverpayment), Order=24)]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                if (object.ReferenceEquals(this._item, value)) {
+                    return;
+                }
+                if (((this._item == null) || (this._item.Equals(value) != true))) {
+                    this._item = value;
+                    this.OnPropertyChanged("Item");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return this._itemSpecified;
+            }
+            set {
+                this._itemSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public decimal RuralInfrastructureAmount {
+            get {
+                return this._ruralInfrastructureAmount;
+            }
+            set {
+                if ((this._ruralInfrastructureAmount.Equals(value) != true)) {
+                    this._ruralInfrastructureAmount = value;
+                    this.OnPropertyChanged("RuralInfrastructureAmount");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RuralInfrastructureAmountSpecified {
+            get {
+                return this.ruralInfrastructureAmountFieldSpecified;
+            }
+            set {
+                if ((this.ruralInfrastructureAmountFieldSpecified.Equals(value) != true)) {
+                    this.ruralInfrastructureAmountFieldSpecified = value;
+                    this.OnPropertyChanged("RuralInfrastructureAmountSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("LiabilityPeriodAmount", Order=26)]
+        public System.Collections.Generic.List<StateAnnualTypeLiabilityPeriodAmount> LiabilityPeriodAmount {
+            get {
+                return this._liabilityPeriodAmount;
+            }
+            set {
+                if (object.ReferenceEquals(this._liabilityPeriodAmount, value)) {
+                    return;
+                }
+                if (((this._liabilityPeriodAmount == null) || (this._liabilityPeriodAmount.Equals(value) != true))) {
+                    this._liabilityPeriodAmount = value;
+                    this.OnPropertyChanged("LiabilityPeriodAmount");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public AnnualPayRollType AnnualPayRoll {
+            get {
+                return this._annualPayRoll;
+            }
+            set {
+                if (object.ReferenceEquals(this._annualPayRoll, value)) {
+                    return;
+                }
+                if (((this._annualPayRoll == null) || (this._annualPayRoll.Equals(value) != true))) {
+                    this._annualPayRoll = value;
+                    this.OnPropertyChanged("AnnualPayRoll");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public decimal AmountWithheld1stQuarter {
+            get {
+                return this._amountWithheld1stQuarter;
+            }
+            set {
+                if ((this._amountWithheld1stQuarter.Equals(value) != true)) {
+                    this._amountWithheld1stQuarter = value;
+                    this.OnPropertyChanged("AmountWithheld1stQuarter");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountWithheld1stQuarterSpecified {
+            get {
+                return this.amountWithheld1stQuarterFieldSpecified;
+            }
+            set {
+                if ((this.amountWithheld1stQuarterFieldSpecified.Equals(value) != true)) {
+                    this.amountWithheld1stQuarterFieldSpecified = value;
+                    this.OnPropertyChanged("AmountWithheld1stQuarterSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        public decimal AmountWithheld2ndQuarter {
+            get {
+                return this._amountWithheld2ndQuarter;
+            }
+            set {
+                if ((this._amountWithheld2ndQuarter.Equals(value) != true)) {
+                    this._amountWithheld2ndQuarter = value;
+                    this.OnPropertyChanged("AmountWithheld2ndQuarter");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountWithheld2ndQuarterSpecified {
+            get {
+                return this.amountWithheld2ndQuarterFieldSpecified;
+            }
+            set {
+                if ((this.amountWithheld2ndQuarterFieldSpecified.Equals(value) != true)) {
+                    this.amountWithheld2ndQuarterFieldSpecified = value;
+                    this.OnPropertyChanged("AmountWithheld2ndQuarterSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
+        public decimal AmountWithheld3rdQuarter {
+            get {
+                return this._amountWithheld3rdQuarter;
+            }
+            set {
+                if ((this._amountWithheld3rdQuarter.Equals(value) != true)) {
+                    this._amountWithheld3rdQuarter = value;
+                    this.OnPropertyChanged("AmountWithheld3rdQuarter");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountWithheld3rdQuarterSpecified {
+            get {
+                return this.amountWithheld3rdQuarterFieldSpecified;
+            }
+            set {
+                if ((this.amountWithheld3rdQuarterFieldSpecified.Equals(value) != true)) {
+                    this.amountWithheld3rdQuarterFieldSpecified = value;
+                    this.OnPropertyChanged("AmountWithheld3rdQuarterSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
+        public decimal AmountWithheld4thQuarter {
+            get {
+                return this._amountWithheld4thQuarter;
+            }
+            set {
+                if ((this._amountWithheld4thQuarter.Equals(value) != true)) {
+                    this._amountWithheld4thQuarter = value;
+                    this.OnPropertyChanged("AmountWithheld4thQuarter");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountWithheld4thQuarterSpecified {
+            get {
+                return this.amountWithheld4thQuarterFieldSpecified;
+            }
+            set {
+                if ((this.amountWithheld4thQuarterFieldSpecified.Equals(value) != true)) {
+                    this.amountWithheld4thQuarterFieldSpecified = value;
+                    this.OnPropertyChanged("AmountWithheld4thQuarterSpecified");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
+        public StatePaymentType Payment {
+            get {
+                return this._payment;
+            }
+            set {
+                if (object.ReferenceEquals(this._payment, value)) {
+                    return;
+                }
+                if (((this._payment == null) || (this._payment.Equals(value) != true))) {
+                    this._payment = value;
+                    this.OnPropertyChanged("Payment");
+                }
+            }
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer Serializer {
+            get {
+                if ((serializer == null)) {
+                    serializer = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(StateAnnualType));
+                }
+                return serializer;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ReturnHeaderSpecified {
+            get {
+                return this._returnHeaderSpecified;
+            }
+            set {
+                this._returnHeaderSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TaxYearSpecified {
+            get {
+                return this._taxYearSpecified;
+            }
+            set {
+                this._taxYearSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumberOfEmployeesSpecified {
+            get {
+                return this._numberOfEmployeesSpecified;
+            }
+            set {
+                this._numberOfEmployeesSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumberOfRecordsSpecified {
+            get {
+                return this._numberOfRecordsSpecified;
+            }
+            set {
+                this._numberOfRecordsSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumberOfPeriodsSpecified {
+            get {
+                return this._numberOfPeriodsSpecified;
+            }
+            set {
+                this._numberOfPeriodsSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreditSpecified {
+            get {
+                return this._creditSpecified;
+            }
+            set {
+                this._creditSpecified = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LiabilityPeriodAmountSpecified {
+            get {
+                return this._liabilityPeriodAmountSpecified;
+            }
+            set {
+                this._liabilityPeriodAmountSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AnnualPayRollSpecified {
+            get {
+                return this._annualPayRollSpecified;
+            }
+            set {
+                this._annualPayRollSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PaymentSpecified {
+            get {
+                return this._paymentSpecified;
+            }
+            set {
+                this._paymentSpecified = value;
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        public virtual bool ShouldSerializeFinalReturnElect() {
+            if (this._shouldSerializeFinalReturnElect) {
+                return true;
+            }
+            return ((int)(this._finalReturnElect) != 0);
+        }
+        
+        public virtual bool ShouldSerializeSubmitW2() {
+            if (this._shouldSerializeSubmitW2) {
+                return true;
+            }
+            return ((int)(this._submitW2) != 0);
+        }
+        
+        public virtual bool ShouldSerializeNoPayrollElect() {
+            if (this._shouldSerializeNoPayrollElect) {
+                return true;
+            }
+            return ((int)(this._noPayrollElect) != 0);
+        }
+        
+        public virtual bool ShouldSerializeNoPayrollAnnualElect() {
+            if (this._shouldSerializeNoPayrollAnnualElect) {
+                return true;
+            }
+            return ((int)(this._noPayrollAnnualElect) != 0);
+        }
+
+        /// <remarks/>
+        public virtual void OnPropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                xmlWriterSettings.Indent = false;
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                Serializer.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out StateAnnualType obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out StateAnnualType obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static StateAnnualType Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((StateAnnualType)(Serializer.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static StateAnnualType Deserialize(System.IO.Stream s) {
+            return ((StateAnnualType)(Serializer.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                this.SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = this.Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out StateAnnualType obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out StateAnnualType obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static StateAnnualType LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader streamReader = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                streamReader = new System.IO.StreamReader(file);
+                string xmlString = streamReader.ReadToEnd();
+                streamReader.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+            }
+        }
+    }
+}
