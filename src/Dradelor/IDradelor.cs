@@ -1,10 +1,7 @@
 using Dradelor.BaseClasses;
-using Dradelor.BaseClasses.Models;
-using Dradelor.BaseClasses.Validation.EmployeeValidators;
 using FileHelpers;
 using Syvetix.EFP;
 using System.Collections.Generic;
-using Dradelor.BaseClasses.Validation.Validation;
 namespace Dradelor
 {
     /// <summary>

@@ -1,8 +1,3 @@
-using Dradelor.BaseClasses.Models;
-using Dradelor.BaseClasses.Validation.EmployeeValidators;
-using Dradelor.BaseClasses.Validation.Validation;
-using Dradelor.VendorReports.Submitter;
-using Dradelor.VendorReports.WithholdingAgent;
 using FileHelpers;
 using Syvetix.EFP;
 using System.Collections.Generic;
@@ -42,7 +37,7 @@ namespace Dradelor.BaseClasses
 
         public DradelorBase()
         {
-
+            DRADELORErrors = new List<EFPError>();
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Text;
 using Dradelor.BaseClasses;
 using System.Text.RegularExpressions;
-using Dradelor.BaseClasses.Models;
 using System.Reflection;
 using System.Xml.Linq;
 using FileHelpers;

@@ -3,6 +3,16 @@ using Syvetix.EFP;
 namespace Dradelor.Interfaces
 {
     /// <summary>
+    /// The company and employee that validation errors of an object are reported under.
+    /// </summary>
+    public interface IDradelorContext
+    {
+        string CompanyID { get; set; }
+        string EmployeeID { get; set; }
+        bool EmployeeLevel { get; }
+    }
+
+    /// <summary>
     /// Provides Methods Used in Validation
     /// </summary>
     public abstract class DradelorEmployeeContext : IDradelorContext

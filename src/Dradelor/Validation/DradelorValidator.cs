@@ -121,8 +121,8 @@ namespace Dradelor.Validation
                     // descending into framework internals.
                     foreach (var prop in tempTransmission.GetType().GetProperties())
                     {
-                        // forcing system CLR to be omited.  The Values will be still be added, but will not have child objects loaded into queue
-                        if (prop.Module.ScopeName != "CommonLanguageRuntimeLibrary")
+                        // forcing system CLR to be omited (mscorlib is "CommonLanguageRuntimeLibrary" on .NET, "mscorlib.dll" on Mono).  The Values will be still be added, but will not have child objects loaded into queue
+                        if (prop.Module.ScopeName != typeof(object).Module.ScopeName)
                         {
                             // Null properties are not queued, so an empty optional section
                             // produces no errors from its children.
