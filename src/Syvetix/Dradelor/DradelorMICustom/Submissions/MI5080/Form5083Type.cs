@@ -167,7 +167,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime InvoicedFromDate {
             get {
                 return this._invoicedFromDate;
@@ -185,7 +184,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime InvoicedToDate {
             get {
                 return this._invoicedToDate;

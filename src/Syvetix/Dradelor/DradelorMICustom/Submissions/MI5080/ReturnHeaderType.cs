@@ -63,7 +63,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
     }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.+T[^\\.]+(Z|[\\+\\-].+)")]
     public System.DateTime Timestamp {
       get {
         return _timestamp;
@@ -80,7 +79,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
     }
     
     [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
     public System.DateTime TaxPeriodBeginDate {
       get {
         return _taxPeriodBeginDate;
@@ -110,7 +108,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
     }
     
     [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=3)]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
     public System.DateTime TaxPeriodEndDate {
       get {
         return _taxPeriodEndDate;
@@ -357,7 +354,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
     }
     
     [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=15)]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
     public System.DateTime OriginalSubmissionDate {
       get {
         return _originalSubmissionDate;
@@ -645,7 +641,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
 		public virtual bool ShouldSerializeAmendedReturnIndicator() {
 			if (_shouldSerializeAmendedReturnIndicator)
 				return true;
-			return AmendedReturnIndicator != CheckboxType.Checked;
+			return AmendedReturnIndicator != default(CheckboxType);
 		}
 
     public virtual void OnPropertyChanged(string propertyName) {

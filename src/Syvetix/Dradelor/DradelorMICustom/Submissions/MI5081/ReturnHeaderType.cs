@@ -46,7 +46,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.+T[^\\.]+(Z|[\\+\\-].+)")]
         public System.DateTime Timestamp
         {
             get
@@ -67,7 +66,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime TaxPeriodBeginDate
         {
             get
@@ -105,7 +103,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=3)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime TaxPeriodEndDate
         {
             get
@@ -429,7 +426,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=15)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime OriginalSubmissionDate
         {
             get

@@ -259,7 +259,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=8)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime RequestedPaymentDate {
             get {
                 return this._requestedPaymentDate;

@@ -532,7 +532,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=6)]
-        [RegularExpression("[1-9][0-9]{3}\\-.*")]
         public System.DateTime DateSigned {
             get {
                 return this._dateSigned;

@@ -123,7 +123,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         /// <remarks/>
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[1-9][0-9]{3}\\-.+T[^\\.]+(Z|[\\+\\-].+)")]
         public System.DateTime Timestamp
         {
             get
@@ -144,7 +143,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 2, DataType = "date")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[1-9][0-9]{3}\\-.*")]
         public System.DateTime TaxPeriodBeginDate
         {
             get
@@ -182,7 +180,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 3, DataType = "date")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[1-9][0-9]{3}\\-.*")]
         public System.DateTime TaxPeriodEndDate
         {
             get
@@ -493,7 +490,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 15, DataType = "date")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[1-9][0-9]{3}\\-.*")]
         public System.DateTime OriginalSubmissionDate
         {
             get

@@ -165,7 +165,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[1-9][0-9]{3}\-.*")]
         public System.DateTime InvoicedFromDate {
             get {
                 return this.invoicedFromDateField;
@@ -192,7 +191,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[1-9][0-9]{3}\-.*")]
         public System.DateTime InvoicedToDate {
             get {
                 return this.invoicedToDateField;

@@ -304,7 +304,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime RequestedPaymentDate {
             get {
                 return this._requestedPaymentDate;
@@ -609,7 +608,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         public System.DateTime TaxPeriodEndDate {
             get {
                 return this._taxPeriodEndDate;

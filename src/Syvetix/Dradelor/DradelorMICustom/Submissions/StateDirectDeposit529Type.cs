@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
+namespace Syvetix.Dradelor.DradelorMICustom.Submissions {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]

@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
+namespace Syvetix.Dradelor.DradelorMICustom.Submissions {
     using System.Xml.Serialization;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -61,7 +61,6 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
             this._preparerBusinessName = new BusinessNameType();
         }
 
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[1-9][0-9]{3}\\-.*")]
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order = 0)]
         public System.DateTime DateSigned {
             get {
