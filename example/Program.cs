@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Dradelor.BaseClasses;
+using Dradelor.Interfaces;
+using Dradelor.Validation;
 using Syvetix.EFP;
 
 namespace Dradelor.Example
@@ -23,6 +27,8 @@ namespace Dradelor.Example
 @"usage: mono Dradelor.Example.exe <verb> ...
   create   <builder> <filingType> <submissionType> <state> <data-file>   prints the file the builder returns
   validate <builder> <filingType> <submissionType> <state> <data-file>   prints BuildForDradelorValidation's errors
+  read     <schema class> <xml-file>   loads the file into the generated root class (e.g. MI5080.Form5080Type),
+           validates it when it carries a context, prints the errors and the re-serialized XML
 builders: {0}
 filing types: Filing, Payment, FilingAndPayment
 submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
@@ -43,6 +49,8 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                         PrintErrors(builder.BuildForDradelorValidation(filingType, submissionType, args[4]));
                     return 0;
                 }
+                if (args.Length == 3 && args[0] == "read")
+                    return Read(args[1], args[2]);
                 Console.Error.WriteLine(Usage, string.Join(", ", Builders.Keys));
                 return 2;
             }
@@ -51,6 +59,45 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                 Console.Error.WriteLine(ex);
                 return 1;
             }
+        }
+
+        /// <summary>
+        /// Loads an XML file through the LoadFromFile of the generated class named by its full name or its trailing part,
+        /// runs the validator when the object carries a context, and prints the errors and the re-serialized XML.
+        /// </summary>
+        private static int Read(string className, string xmlFile)
+        {
+            var types = typeof(IDradelor).Assembly.GetTypes()
+                .Where(t => (t.FullName == className || t.FullName.EndsWith("." + className)) && t.GetMethod("LoadFromFile", new[] { typeof(string) }) != null)
+                .ToList();
+            if (types.Count != 1)
+            {
+                Console.Error.WriteLine("{0} names {1} schema classes with LoadFromFile: {2}", className, types.Count, string.Join(", ", types.Select(t => t.FullName)));
+                return 2;
+            }
+            object form;
+            try
+            {
+                form = types[0].GetMethod("LoadFromFile", new[] { typeof(string) }).Invoke(null, new object[] { xmlFile });
+            }
+            catch (TargetInvocationException ex)
+            {
+                // The generated setters check each value as it is read: the innermost exception tells which one failed.
+                Exception inner = ex;
+                while (inner.InnerException != null)
+                    inner = inner.InnerException;
+                PrintErrors(new List<EFPError> { new EFPError(inner.Message, EFPErrorType.Error, EFPErrorSeverity.Error) });
+                return 1;
+            }
+            if (form is IDradelorContext)
+            {
+                var result = DradelorValidator.validateTransmission(form);
+                if (result.exception != null)
+                    Console.WriteLine(result.exception.Message);
+                PrintErrors(result.ValidationResults);
+            }
+            Console.WriteLine(types[0].GetMethod("Serialize", Type.EmptyTypes).Invoke(form, null));
+            return 0;
         }
 
         private static void PrintErrors(List<EFPError> errors)
