@@ -17,12 +17,15 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
+                { "IN", (parameters, data) => new global::DradelorINCustom.DradelorBuilder(parameters, data) },
             };
 
         private const string Usage =
 @"usage: mono Dradelor.Example.exe <verb> ...
   create   <builder> <filingType> <submissionType> <state> <data-file>   prints the file the builder returns
   validate <builder> <filingType> <submissionType> <state> <data-file>   prints BuildForDradelorValidation's errors
+  totals   IN <filingType> <submissionType> <state> <companyID> <file>   prints the IN totaler's totals of a built file
+  check    IN <filingType> <submissionType> <state> <file> <data-file>   prints the IN validator's errors for a built file
 builders: {0}
 filing types: Filing, Payment, FilingAndPayment
 submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
@@ -41,6 +44,17 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                         Console.WriteLine(builder.CreateDradelorFile(filingType, submissionType, args[4]));
                     else
                         PrintErrors(builder.BuildForDradelorValidation(filingType, submissionType, args[4]));
+                    return 0;
+                }
+                if (args.Length == 7 && (args[0] == "totals" || args[0] == "check") && args[1].Equals("IN", StringComparison.OrdinalIgnoreCase))
+                {
+                    var filingType = (Enums.DradelorFilingType)Enum.Parse(typeof(Enums.DradelorFilingType), args[2], true);
+                    var submissionType = (Enums.DradelorSubmissionType)Enum.Parse(typeof(Enums.DradelorSubmissionType), args[3], true);
+                    if (args[0] == "totals")
+                        foreach (EFPTotal total in new Dradelor.DradelorINCustom.DradelorTotaler(filingType, submissionType, args[4], args[5]).GetTotals(System.IO.File.ReadAllBytes(args[6])))
+                            Console.WriteLine(total);
+                    else
+                        PrintErrors(new Dradelor.DradelorINCustom.DradelorValidator(filingType, submissionType, args[4]).Validate(System.IO.File.ReadAllBytes(args[5]), new JsonDataProvider(args[6])));
                     return 0;
                 }
                 Console.Error.WriteLine(Usage, string.Join(", ", Builders.Keys));

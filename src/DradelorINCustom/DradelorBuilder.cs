@@ -1,6 +1,6 @@
 using Dradelor;
 using Dradelor.BaseClasses;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using Syvetix.EFP;
 using Syvetix.Dradelor.DradelorINCustom.Submissions;
 using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr;
@@ -30,7 +30,7 @@ namespace DradelorINCustom
 
         /// <summary>
         /// Accepts "IN" or "US-IN" and throws for any other value. Annual builds a WH3 and
-        /// WithholdingQuarterter builds a WH1. Any other submission type throws.
+        /// Withholding builds a WH1. Any other submission type throws.
         /// </summary>
         public string CreateDradelorFile(DradelorFilingType dradelorFilingType, DradelorSubmissionType dradelorSubmissionType, string State)
         {
@@ -43,6 +43,7 @@ namespace DradelorINCustom
                 else if (State == "US-IN")
                 {
                     jurisdiction = State;
+                    State = "IN";
                 }
                 else
                 {
@@ -79,7 +80,7 @@ namespace DradelorINCustom
                     return build.Serialize();
                 }
 
-                else if (dradelorSubmissionType == DradelorSubmissionType.WithholdingQuarterter)
+                else if (dradelorSubmissionType == DradelorSubmissionType.Withholding)
                 {
                     var TransmissionVendorNumber = "12485883";
                     Random rnd = new Random();
@@ -863,8 +864,8 @@ namespace DradelorINCustom
                         CountyAmounts.Add(new Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016.AmountByCountyType
                         {
                             CountyCd =
-                            Array.FindIndex(counties,
-                            t => t.Equals(localTax.LocalityNm.ToLower().Replace(" county", "").Replace(". ", ""), StringComparison.InvariantCultureIgnoreCase)).ToString().PadLeft(2, '0'),
+                            (Array.FindIndex(counties,
+                            t => t.Equals(localTax.LocalityNm.ToLower().Replace(" county", "").Replace(". ", ""), StringComparison.InvariantCultureIgnoreCase)) + 1).ToString().PadLeft(2, '0'),
                             CountyWithheldAmt = decimal.Parse(localTax.LocalIncomeTaxAmt ?? "0"),
                             CountyCdSpecified = true,
                             CountyWithheldAmtSpecified = true

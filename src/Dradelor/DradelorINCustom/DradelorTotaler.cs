@@ -1,13 +1,10 @@
 using Syvetix.EFP;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016.BalanceAdjustmentGrp;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016.WithholdingAccountGrp;
 using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016.RecOrSubmitAmdReturnGrp;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 namespace Dradelor.DradelorINCustom
 {
     /// <summary>
@@ -39,20 +36,17 @@ namespace Dradelor.DradelorINCustom
 
 		public List<EFPTotal> GetTotals(byte[] fileToTotal) {
 			List<EFPTotal> totals = new List<EFPTotal>();
-			// Quarterly and any unlisted submission type fall through with no totals rather than
-			// an error.
+			// Any unlisted submission type falls through with no totals rather than an error.
 			switch (this.SubmissionType) {
-				case DradelorSubmissionType.Monthly:
-					Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016.IDORTransmissionType withholdingTransmission;
+				case DradelorSubmissionType.Withholding:
+					Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr.IDORTransmissionType withholdingTransmission;
 					using (MemoryStream xmlByteStream = new MemoryStream(fileToTotal)) {
-						withholdingTransmission = Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016.IDORTransmissionType.Deserialize(xmlByteStream);
+						withholdingTransmission = Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr.IDORTransmissionType.Deserialize(xmlByteStream);
 					}
 					// A null deserialization result yields an empty list instead of throwing.
 					if (withholdingTransmission != null) {
 						totals.AddRange(this.GetWithholdingTotals(withholdingTransmission));
 					}
-					break;
-				case DradelorSubmissionType.Quarterly:
 					break;
 				case DradelorSubmissionType.Annual:
 					using (MemoryStream xmlStream = new MemoryStream(fileToTotal)) {
@@ -66,7 +60,7 @@ namespace Dradelor.DradelorINCustom
 			return totals;
 		}
 
-		private IEnumerable<EFPTotal> GetWithholdingTotals(Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016.IDORTransmissionType withholdingTransmission) {
+		private IEnumerable<EFPTotal> GetWithholdingTotals(Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr.IDORTransmissionType withholdingTransmission) {
 			return new List<EFPTotal>();
 		}
 

@@ -1,8 +1,7 @@
 using Syvetix.EFP;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016;
 using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016;
 using System.Collections.Generic;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 
 namespace Dradelor.DradelorINCustom
 {

@@ -1,9 +1,6 @@
 using Syvetix.EFP;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016;
 using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016.PensionFundFileContactGrp;
-using Syvetix.Dradelor.DradelorINCustom.Submissions.INWH32016.SubmissionApplicationsCertsGrp;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 
 namespace Dradelor.DradelorINCustom.Submissions {
 	/// <summary>

@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH1 {
+namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -383,7 +383,7 @@ namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH1 {
     }
 }
 
-namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH1 {
+namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]

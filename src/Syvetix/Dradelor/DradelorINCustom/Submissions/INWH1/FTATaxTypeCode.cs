@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH1 {
+namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr {
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;

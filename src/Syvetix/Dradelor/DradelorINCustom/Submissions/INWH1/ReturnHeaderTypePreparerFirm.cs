@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH1 {
+namespace Syvetix.Dradelor.DradelorINCustom.Submissions.INWH12016withTranHdr {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
