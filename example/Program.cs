@@ -17,6 +17,7 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
+                { "50", (parameters, data) => new Dradelor.Dradelor50.DradelorBuilder(parameters, data) },
             };
 
         private const string Usage =

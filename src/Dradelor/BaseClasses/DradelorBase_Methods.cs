@@ -66,9 +66,9 @@ namespace Dradelor.BaseClasses
         }
 
         /// <summary>
-        /// Expects vEx to come from a RegularExpressionAttribute; any other attribute makes the
-        /// cast throw InvalidCastException. MemberNames must be non-empty or First() throws. The
-        /// same message is never added twice.
+        /// Only a RegularExpressionAttribute's pattern is translated; other attributes record the
+        /// message alone. MemberNames must be non-empty or First() throws. The same message is
+        /// never added twice.
         /// </summary>
         public void AddDRADELORRegexError(ValidationException vEx, string currentEmployeeName = null)
         {
@@ -77,8 +77,8 @@ namespace Dradelor.BaseClasses
             {
                 errorMessage.Append($" ({currentEmployeeName})");
             }
-            string pattern = ((RegularExpressionAttribute)vEx.ValidationAttribute).Pattern;
-            if (TranslateRegex(pattern) != null)
+            string pattern = (vEx.ValidationAttribute as RegularExpressionAttribute)?.Pattern;
+            if (pattern != null && TranslateRegex(pattern) != null)
             {
                 errorMessage.Append(" This value must be " + TranslateRegex(pattern));
             }
@@ -312,17 +312,17 @@ namespace Dradelor.BaseClasses
             return DataProvider.TotalLiability(companyID, jurisdiction, type, subType);
         }
 
-        public decimal TotalTaxLiability(string Jurisdiction, string Type, string SubType)
+        public decimal TotalTaxLiability(string Jurisdiction, string Type, string SubType = null)
         {
             return DataProvider.TotalLiability(GetString("CompanyID"), Jurisdiction, Type, SubType);
         }
 
-        public decimal TotalTaxPayment(string Jurisdiction, string Type, string SubType)
+        public decimal TotalTaxPayment(string Jurisdiction, string Type, string SubType = null)
         {
             return DataProvider.TotalPayment(GetString("CompanyID"), Jurisdiction, Type, SubType);
         }
 
-        public decimal TotalTaxPaymentHistory(string Jurisdiction, string Type, string SubType)
+        public decimal TotalTaxPaymentHistory(string Jurisdiction, string Type, string SubType = null)
         {
             return DataProvider.TotalPaymentHistory(GetString("CompanyID"), Jurisdiction, Type, SubType);
         }

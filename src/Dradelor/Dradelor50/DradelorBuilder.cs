@@ -1,5 +1,5 @@
 using Dradelor.BaseClasses;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using Dradelor.Dradelor50.RequestedPaymentDateCalculation;
 using Dradelor.Dradelor50.RequestedPaymentDateCalculation.Exceptions;
 using Dradelor.Dradelor50.NYEmployee;
@@ -531,14 +531,14 @@ namespace Dradelor.Dradelor50
                 returnStateGeneralInformation.SellTransferIndicator = CheckboxType.X;
                 returnStateGeneralInformation.SellTransferIndicatorSpecified = true;
                 returnStateGeneralInformation.SellTransferWholeOrPart = "1";
-                returnStateGeneralInformation.SellTransferIndicatorSpecified = true;
+                returnStateGeneralInformation.SellTransferWholeOrPartSpecified = true;
             }
             else if (Get("SoldOrTransferredPartOfBusiness") != null && (bool)Get("SoldOrTransferredPartOfBusiness"))
             {
                 returnStateGeneralInformation.SellTransferIndicator = CheckboxType.X;
                 returnStateGeneralInformation.SellTransferIndicatorSpecified = true;
                 returnStateGeneralInformation.SellTransferWholeOrPart = "2";
-                returnStateGeneralInformation.SellTransferIndicatorSpecified = true;
+                returnStateGeneralInformation.SellTransferWholeOrPartSpecified = true;
             }
 
             return returnStateGeneralInformation;
@@ -1241,14 +1241,12 @@ namespace Dradelor.Dradelor50
                 IPTimestampSpecified = true
             };
             returnDRADELORReturnHeaderState.InternetProtocolSpecified = true;
-            returnDRADELORReturnHeaderState.Jurisdiction = GetJurisdiction();
             returnDRADELORReturnHeaderState.JurisdictionSpecified = true;
 
             switch (state)
             {
                 case "NY":
-                    // NY overrides the jurisdiction set above with "NYS". Other states get the
-                    // bare state code.
+                    // NY gets the jurisdiction "NYS". Other states get the bare state code.
                     returnDRADELORReturnHeaderState.Jurisdiction = "NYS";
 
                     if (filingType == DradelorFilingType.Payment && submissionType == DradelorSubmissionType.Withholding)
