@@ -22,6 +22,7 @@ namespace Dradelor.Example
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
                 { "IN", (parameters, data) => new global::DradelorINCustom.DradelorBuilder(parameters, data) },
+                { "50", (parameters, data) => new Dradelor.Dradelor50.DradelorBuilder(parameters, data) },
             };
 
         private const string Usage =
