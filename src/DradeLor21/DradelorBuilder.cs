@@ -65,13 +65,16 @@ namespace DradeLor21
                         {
                             //BUILDERBEGIN Add items to data sources
 
-                            parameters.Add(item.Key, item.Value);
+                            if (!parameters.ContainsKey(item.Key))
+                            {
+                                parameters.Add(item.Key, item.Value);
+                            }
 
                             //BUILDEREND
                         }
                         // The return data is built first because it reads the company values just
-                        // added to parameters. Each company pass overwrites the Transmission
-                        // parts, so only the last company's values are kept.
+                        // added to parameters. Each company pass rebuilds the Transmission parts,
+                        // and a key already in parameters keeps its first value.
                         Transmission.ReturnData = GetReturnData();
                         Transmission.TransmissionHeader = GetTranmissionHeader();
                         Transmission.OriginHeaders = GetOriginHeaders();
@@ -107,6 +110,12 @@ namespace DradeLor21
                 // with "throw ex" resets the stack trace to this line.
                 ex.Data.Add("Build.Source", "DRADELOR"); throw ex;
             }
+        }
+
+        public List<EFPError> BuildForDradelorValidation(Dradelor.BaseClasses.Enums.DradelorFilingType dradelorFilingType, Dradelor.BaseClasses.Enums.DradelorSubmissionType dradelorSubmissionType, string State)
+        {
+            CreateDradelorFile(dradelorFilingType, dradelorSubmissionType, State);
+            return DRADELORErrors;
         }
 
         /// <summary>
@@ -168,9 +177,9 @@ namespace DradeLor21
         private ReturnDataStateReturn GetStateReturn()
         {
             var stateReturn = new ReturnDataStateReturn();
-            // For any submission type other than StateWH, Item stays unset but ItemSpecified is
+            // For any submission type other than Withholding, Item stays unset but ItemSpecified is
             // still set to true.
-            if (this.submissionType == Dradelor.BaseClasses.Enums.DradelorSubmissionType.StateWH)
+            if (this.submissionType == Dradelor.BaseClasses.Enums.DradelorSubmissionType.Withholding)
             {
                 stateReturn.Item = GetStateWH();
             }
@@ -189,6 +198,7 @@ namespace DradeLor21
                 documentTypeSpecified = true,
                 documentName = "DRADELOR StateWH",
                 documentNameSpecified = true,
+                FinalReturnElect = CheckboxType.X,
                 FinalReturnElectSpecified = GetFinalReturnIndicator(),
                 NumberOfEmployees = TotalEmployees().ToString(),
                 NumberOfEmployeesSpecified = true,
@@ -285,6 +295,7 @@ namespace DradeLor21
                 DateReceived = executor.GetDate(),
                 Taxyear = ((DateTime)Get("ReportingDate")).ToString("yyyy-MM-ddThh:mm:sszzz").Substring(0, 4),
                 SoftwareId = "12345678",
+                ReturnType = ReturnHeaderStateTypeReturnType.StateWH,
                 FilingAction = GetFilingAction(),
                 TIN = GetTIN(),
                 FIPSCode = "09",
