@@ -1,10 +1,8 @@
-using Dradelor.BaseClasses.Models;
 using Syvetix.EFP;
 using Syvetix.Dradelor.Dradelor16.Submissions;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Runtime.Remoting.Messaging;
 
 namespace DradeLor16
 {
@@ -94,6 +92,12 @@ namespace DradeLor16
 
         }
 
+        public List<EFPError> BuildForDradelorValidation(Dradelor.BaseClasses.Enums.DradelorFilingType dradelorFilingType, Dradelor.BaseClasses.Enums.DradelorSubmissionType dradelorSubmissionType, string State)
+        {
+            CreateDradelorFile(dradelorFilingType, dradelorSubmissionType, State);
+            return DRADELORErrors;
+        }
+
         #endregion
 
         #region private
@@ -118,7 +122,7 @@ namespace DradeLor16
             // Payment and FilingAndPayment build the direct debit payment items.
             if (filingType == Dradelor.BaseClasses.Enums.DradelorFilingType.Payment || filingType == Dradelor.BaseClasses.Enums.DradelorFilingType.FilingAndPayment)
             {
-                r.Items = GetStatePayment();
+                r.Items.AddRange(GetStatePayment());
                 r.ItemsSpecified = true;
             }
 
@@ -533,7 +537,7 @@ namespace DradeLor16
             ui.ContributionDue = ui.ContributionRate * ui.UITaxableWages;
             ui.ContributionDueSpecified = true;
             ui.UITotalDue = ui.ContributionDue - ui.UIAmountPaid;
-            ui.UIAmountPaidSpecified = true;
+            ui.UITotalDueSpecified = true;
 
             return ui;
         }
@@ -565,7 +569,7 @@ namespace DradeLor16
                 EmployeeType et = new EmployeeType()
                 {
                     Employee = new IndividualNameType { FirstName = (string)item["FirstName"], LastName = (string)item["LastName"], FirstNameSpecified = true, LastNameSpecified = true },
-                    SSN = (string)this.Get("SSN"),
+                    SSN = (string)item["SSN"],
                     SSNSpecified = true,
                     TotalWages = (decimal)item["QuarterlySutaWages"],
                     TotalWagesSpecified = true
