@@ -24,6 +24,7 @@ namespace Dradelor.Example
                 { "IN", (parameters, data) => new global::DradelorINCustom.DradelorBuilder(parameters, data) },
                 { "50", (parameters, data) => new Dradelor.Dradelor50.DradelorBuilder(parameters, data) },
                 { "21", (p, d) => new global::DradeLor21.DradelorBuilder(p, d) },
+                { "16", (p, d) => new DradeLor16.DradelorBuilder(p, d) },
             };
 
         private const string Usage =
