@@ -6,12 +6,8 @@ using Dradelor;
 using Dradelor.BaseClasses;
 using Syvetix.Dradelor.Dradelor44.Submissions;
 using Syvetix.EFP;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using _Enums = Dradelor.BaseClasses.Enums;
-using Syvetix.Dradelor.Dradelor44.Submissions.Il;
-using Syvetix.Dradelor.Dradelor44.Submissions.In;
-using Syvetix.EFP.Overloads;
-using Syvetix.Dradelor.Dradelor44.Submissions.Ky;
 
 namespace Dradelor44
 {
@@ -93,8 +89,8 @@ namespace Dradelor44
                 {
                     file = transmission.Serialize(Encoding.UTF8);
                 }
-                // Utah output skips the extra processing instructions and is returned as produced.
-                if (state != "UT")
+                // Utah and Wisconsin output skips the extra processing instructions and is returned as produced.
+                if (state != "UT" && state != "WI")
                 {
                     file = AddCustomProcessingInstructions(file);
                 }
@@ -111,9 +107,15 @@ namespace Dradelor44
             }
         }
 
+        public List<EFPError> BuildForDradelorValidation(DradelorFilingType dradelorFilingType, DradelorSubmissionType dradelorSubmissionType, string State)
+        {
+            CreateDradelorFile(dradelorFilingType, dradelorSubmissionType, State);
+            return DRADELORErrors;
+        }
+
         /// <summary>
-        /// Returns a Utah-specific serialization for withholding and annual returns. Every other
-        /// state and type returns an empty string, which tells the caller to fall back to the
+        /// Returns a Utah-specific serialization for withholding and annual returns and a Wisconsin
+        /// one for unemployment. Every other state and type returns an empty string, which tells the caller to fall back to the
         /// generic serializer.
         /// </summary>
         private string GetCustomFile(Transmission transmission)
@@ -133,6 +135,12 @@ namespace Dradelor44
                         output = engine.Serialize(transmission);
                     }
                     break;
+                case "WI":
+                    if (submissionType == DradelorSubmissionType.Unemployment)
+                    {
+                        output = new WIUnemploymentEngine().Serialize(transmission);
+                    }
+                    break;
             }
             
             return output;
@@ -145,8 +153,7 @@ namespace Dradelor44
         }
 
         /// <summary>
-        /// Builds the transmission header. The timestamp uses "hh", a 12-hour clock with no AM/PM
-        /// marker, so 14:05 and 02:05 are written the same way.
+        /// Builds the transmission header. The timestamp uses "HH", a 24-hour clock.
         /// </summary>
         protected TransmissionHeaderType GetTranmissionHeader()
         {
@@ -154,7 +161,7 @@ namespace Dradelor44
             {
                 Jurisdiction = GetJurisdiction(),
                 TransmissionId = GetTransmissionID(),
-                Timestamp = DateTime.Now.ToString("yyyy-MM-ddThh:mm:sszzz"),
+                Timestamp = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz"),
                 Transmitter = GetTransmittter(),
                 recordCount = "1",
                 AgentIdentifier = "000000",
@@ -452,7 +459,7 @@ namespace Dradelor44
                     {
                         FirstName = (string)data["FirstName"],
                         LastName = (string)data["LastName"],
-                        SSN = (string)this.Get("SSN"),
+                        SSN = (string)data["SSN"],
                         FirstNameSpecified = true,
                         LastNameSpecified = true,
                         SSNSpecified = true
@@ -848,7 +855,7 @@ namespace Dradelor44
 
         /// <summary>
         /// Applies jurisdiction-specific edits after the transmission is built. It assumes one
-        /// return exists, and for Utah it assumes the body's type matches the submission type;
+        /// return exists, and for Utah and Wisconsin it assumes the body's type matches the submission type;
         /// otherwise the casts throw.
         /// </summary>
         protected Transmission DoStateCustomValues(Transmission transmission)
@@ -888,6 +895,13 @@ namespace Dradelor44
                         ((StateAnnualType)transmission.ReturnState[0].ReturnDataState.Item).FederalAnnualTaxWithheldSpecified = true;
                         ((StateAnnualType)transmission.ReturnState[0].ReturnDataState.Item).UtahTaxWithheldSpecified = true;
                         ((StateAnnualType)transmission.ReturnState[0].ReturnDataState.Item).UtahTotalWagesSpecified = true;
+                    }
+                    break;
+                case "US-WI":
+                    if (submissionType == DradelorSubmissionType.Unemployment)
+                    {
+                        ((StateUIType)transmission.ReturnState[0].ReturnDataState.Item).StateUnemploymentAccountNumber = (string)Get("StateSutaID");
+                        ((StateUIType)transmission.ReturnState[0].ReturnDataState.Item).StateUnemploymentAccountNumberSpecified = true;
                     }
                     break;
             }

@@ -1,3 +1,4 @@
+using Syvetix.Dradelor.Dradelor44.Submissions;
 namespace Syvetix.Dradelor.Dradelor44.Acknowledgements {
     using System.Xml.Serialization;
     using System;

@@ -1,3 +1,4 @@
+using Syvetix.Dradelor.Dradelor44.Submissions;
 namespace Syvetix.Dradelor.Dradelor44.Acknowledgements {
     [System.Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.irs.gov/efile")]

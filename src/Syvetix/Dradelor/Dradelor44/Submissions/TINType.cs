@@ -1,4 +1,4 @@
-namespace Syvetix.Dradelor.Dradelor44.Acknowledgements {
+namespace Syvetix.Dradelor.Dradelor44.Submissions {
     using System.Xml.Serialization;
     using System;
     using System.CodeDom.Compiler;
