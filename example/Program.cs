@@ -17,12 +17,14 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
+                { "44", (p, d) => new Dradelor44.DradelorBuilder(p, d) },
             };
 
         private const string Usage =
 @"usage: mono Dradelor.Example.exe <verb> ...
   create   <builder> <filingType> <submissionType> <state> <data-file>   prints the file the builder returns
   validate <builder> <filingType> <submissionType> <state> <data-file>   prints BuildForDradelorValidation's errors
+  read     <schema class> <xml-file>   loads the file into the class (full name), validates it if it carries a context, prints it again
 builders: {0}
 filing types: Filing, Payment, FilingAndPayment
 submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
@@ -43,6 +45,8 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                         PrintErrors(builder.BuildForDradelorValidation(filingType, submissionType, args[4]));
                     return 0;
                 }
+                if (args.Length == 3 && args[0] == "read")
+                    return Read(args[1], args[2]);
                 Console.Error.WriteLine(Usage, string.Join(", ", Builders.Keys));
                 return 2;
             }
@@ -51,6 +55,16 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                 Console.Error.WriteLine(ex);
                 return 1;
             }
+        }
+
+        private static int Read(string className, string path)
+        {
+            Type type = typeof(IDradelor).Assembly.GetType(className, true);
+            object loaded = type.GetMethod("LoadFromFile", new[] { typeof(string) }).Invoke(null, new object[] { path });
+            if (loaded is Dradelor.Interfaces.IDradelorContext)
+                PrintErrors(Dradelor.Validation.DradelorValidator.validateTransmission(loaded).ValidationResults);
+            Console.WriteLine(type.GetMethod("Serialize", Type.EmptyTypes).Invoke(loaded, null));
+            return 0;
         }
 
         private static void PrintErrors(List<EFPError> errors)

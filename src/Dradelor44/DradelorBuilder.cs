@@ -464,6 +464,7 @@ namespace Dradelor44
                         LastNameSpecified = true,
                         SSNSpecified = true
                     },
+                    EmployeeSpecified = true,
                     TotalWages = (decimal)data["QuarterlySutaWages"],
                     TotalWagesSpecified = true
                 };
