@@ -115,8 +115,8 @@ namespace Dradelor44
 
         /// <summary>
         /// Returns a Utah-specific serialization for withholding and annual returns and a Wisconsin
-        /// one for unemployment. Every other state and type returns an empty string, which tells the caller to fall back to the
-        /// generic serializer.
+        /// one for unemployment. Every other state and type returns an empty string, which tells
+        /// the caller to fall back to the generic serializer.
         /// </summary>
         private string GetCustomFile(Transmission transmission)
         {
