@@ -91,7 +91,6 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
     public enum TINTypeTypeTIN
     {
         FEIN,
-        SSN,
     }
 
     [System.SerializableAttribute()]
