@@ -25,6 +25,7 @@ namespace Dradelor.Example
                 { "50", (parameters, data) => new Dradelor.Dradelor50.DradelorBuilder(parameters, data) },
                 { "21", (p, d) => new global::DradeLor21.DradelorBuilder(p, d) },
                 { "16", (p, d) => new DradeLor16.DradelorBuilder(p, d) },
+                { "44", (p, d) => new Dradelor44.DradelorBuilder(p, d) },
             };
 
         private const string Usage =
