@@ -17,12 +17,15 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
+                { "AZ", (p, d) => new global::DradeLorAZCustom.DradeLorBuilder(p, d) },
             };
 
         private const string Usage =
 @"usage: mono Dradelor.Example.exe <verb> ...
   create   <builder> <filingType> <submissionType> <state> <data-file>   prints the file the builder returns
   validate <builder> <filingType> <submissionType> <state> <data-file>   prints BuildForDradelorValidation's errors
+  az-in     <xml-file>   prints an AZ file turned back to default namespaces by ReplaceRootNodesIn
+  az-expand <xml-file>   prints an AZ file with its self-closed tags expanded by ReplaceSelfClosedTags
 builders: {0}
 filing types: Filing, Payment, FilingAndPayment
 submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
@@ -41,6 +44,16 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                         Console.WriteLine(builder.CreateDradelorFile(filingType, submissionType, args[4]));
                     else
                         PrintErrors(builder.BuildForDradelorValidation(filingType, submissionType, args[4]));
+                    return 0;
+                }
+                if (args.Length == 2 && args[0] == "az-in")
+                {
+                    Console.WriteLine(global::DradeLorAZCustom.DradeLorBuilder.ReplaceRootNodesIn(System.IO.File.ReadAllText(args[1])));
+                    return 0;
+                }
+                if (args.Length == 2 && args[0] == "az-expand")
+                {
+                    Console.WriteLine(global::DradeLorAZCustom.DradeLorBuilder.ReplaceSelfClosedTags(System.IO.File.ReadAllText(args[1])));
                     return 0;
                 }
                 Console.Error.WriteLine(Usage, string.Join(", ", Builders.Keys));

@@ -5,7 +5,7 @@ using Dradelor;
 using Dradelor.BaseClasses;
 using Syvetix.EFP;
 using Syvetix.Dradelor.DradelorAZCustom.Submissions;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using System.Text.RegularExpressions;
 
 namespace DradeLorAZCustom
@@ -236,7 +236,7 @@ namespace DradeLorAZCustom
             headerInfo.PaymentItemCountSpecified = true;
 
             // Payment Total
-            headerInfo.PaymentTotal = FormatFixedLength(headerInfo.EmployerInfo.Sum(w => double.Parse(w.UIAmountPaid)), 13, '0');
+            headerInfo.PaymentTotal = FormatFixedLength(headerInfo.EmployerInfo.Sum(w => double.Parse(w.UIAmountPaid) / 100), 13, '0');
             headerInfo.PaymentTotalSpecified = true;
 
             // Received date is unknown at time of filing
@@ -344,7 +344,7 @@ namespace DradeLorAZCustom
             employerInfo.TrainingFundContributionSpecified = true;
 
             // Total DUE
-            employerInfo.UITotalDue = FormatFixedLength(double.Parse(employerInfo.ContributionDue) + double.Parse(employerInfo.TrainingFundContribution), 11, '0');
+            employerInfo.UITotalDue = FormatFixedLength((double.Parse(employerInfo.ContributionDue) + double.Parse(employerInfo.TrainingFundContribution)) / 100, 11, '0');
             employerInfo.UITotalDueSpecified = true;
 
             // Prior Quarter Credit
@@ -368,7 +368,7 @@ namespace DradeLorAZCustom
                 // The 9-digit routing number is split into the first 8 digits for the transit
                 // number and the 9th digit for the check digit. A value shorter than 9 characters
                 // throws.
-                employerInfo.RoutingTransitNumber = FormatFixedLength(double.Parse(Get("BankRoutingNumber").ToString().Substring(0, 8)), 8, '0');
+                employerInfo.RoutingTransitNumber = Get("BankRoutingNumber").ToString().Substring(0, 8);
                 employerInfo.RoutingTransitNumberSpecified = true;
 
                 employerInfo.RoutingCheckDigit = Get("BankRoutingNumber").ToString().Substring(8);
