@@ -18,6 +18,7 @@ namespace Dradelor.Example
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
                 { "AZ", (p, d) => new global::DradeLorAZCustom.DradeLorBuilder(p, d) },
+                { "FL", (p, d) => new global::DradelorFLCustom.DradelorBuilder(p, d) },
             };
 
         private const string Usage =

@@ -1,6 +1,6 @@
 using Dradelor;
 using Dradelor.BaseClasses;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using Syvetix.EFP;
 using System;
 using System.Collections.Generic;
@@ -83,6 +83,12 @@ namespace DradelorFLCustom
                 ex.Data.Add("Build.Source", "DRADELOR");
                 throw ex;
             }
+        }
+
+        public List<EFPError> BuildForDradelorValidation(DradelorFilingType dradelorFilingType, DradelorSubmissionType dradelorSubmissionType, string State)
+        {
+            CreateDradelorFile(dradelorFilingType, dradelorSubmissionType, State);
+            return DRADELORErrors;
         }
 
         #region Unemployment Fields
@@ -171,7 +177,7 @@ namespace DradelorFLCustom
                 {
                     SSNSpecified = true,
 
-                    Employee = GetEmployee(),
+                    Employee = GetEmployee(employee),
                     EmployeeSpecified = true,
                     TotalWages = Convert.ToDecimal(((decimal)employee["QuarterlySutaWages"]).ToString("N2")),
                     TotalWagesSpecified = true,
@@ -188,13 +194,13 @@ namespace DradelorFLCustom
             return employeeTypes;
         }
 
-        private IndividualNameType GetEmployee()
+        private IndividualNameType GetEmployee(Dictionary<string, object> employee)
         {
             return new IndividualNameType
             {
-                FirstName = (string)Get("eFirstName"),
+                FirstName = (string)employee["FirstName"],
                 FirstNameSpecified = true,
-                LastName = (string)Get("eLastName"),
+                LastName = (string)employee["LastName"],
                 LastNameSpecified = true
             };
         }
@@ -266,7 +272,7 @@ namespace DradelorFLCustom
             {
                 BusinessName = (string)Get("CompanyName"),
                 BusinessNameSpecified = true,
-                AddressLine = (string)Get("AddressLine1"),
+                AddressLine = (string)Get("cAddress1"),
                 AddressLineSpecified = true,
                 City = (string)Get("cCity"),
                 CitySpecified = true,

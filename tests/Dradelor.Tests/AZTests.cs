@@ -14,7 +14,10 @@ namespace Dradelor.Tests
     {
         private static readonly XNamespace Employer = "http://AZDes.UITax.AZURE.PipelinesAndSchemas.AzureEmployer";
 
-        private static string Create(string file, Action<JObject> change = null, string state = "AZ")
+        /// <summary>
+        /// The provider over a sample data file, or over a changed copy of it (the FL tests use it too).
+        /// </summary>
+        internal static JsonDataProvider Data(string file, Action<JObject> change)
         {
             var path = "data/" + file;
             if (change != null)
@@ -24,7 +27,12 @@ namespace Dradelor.Tests
                 path = Path.GetTempFileName();
                 File.WriteAllText(path, json.ToString());
             }
-            var p = new JsonDataProvider(path);
+            return new JsonDataProvider(path);
+        }
+
+        private static string Create(string file, Action<JObject> change = null, string state = "AZ")
+        {
+            var p = Data(file, change);
             return new AZBuilder(p.Parameters, p).CreateDradelorFile(DradelorFilingType.Filing, DradelorSubmissionType.Unemployment, state);
         }
 
