@@ -26,6 +26,8 @@ namespace Dradelor.Example
                 { "21", (p, d) => new global::DradeLor21.DradelorBuilder(p, d) },
                 { "16", (p, d) => new DradeLor16.DradelorBuilder(p, d) },
                 { "44", (p, d) => new Dradelor44.DradelorBuilder(p, d) },
+                { "AZ", (p, d) => new global::DradeLorAZCustom.DradeLorBuilder(p, d) },
+                { "FL", (p, d) => new global::DradelorFLCustom.DradelorBuilder(p, d) },
             };
 
         private const string Usage =
@@ -36,6 +38,8 @@ namespace Dradelor.Example
            validates it when it carries a context, prints the errors and the re-serialized XML
   totals   IN <filingType> <submissionType> <state> <companyID> <file>   prints the IN totaler's totals of a built file
   check    IN <filingType> <submissionType> <state> <file> <data-file>   prints the IN validator's errors for a built file
+  az-in     <xml-file>   prints an AZ file turned back to default namespaces by ReplaceRootNodesIn
+  az-expand <xml-file>   prints an AZ file with its self-closed tags expanded by ReplaceSelfClosedTags
 builders: {0}
 filing types: Filing, Payment, FilingAndPayment
 submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
@@ -67,6 +71,16 @@ submission types: Withholding, Unemployment, Annual, Combined, NewHire, Ten99";
                             Console.WriteLine(total);
                     else
                         PrintErrors(new Dradelor.DradelorINCustom.DradelorValidator(filingType, submissionType, args[4]).Validate(System.IO.File.ReadAllBytes(args[5]), new JsonDataProvider(args[6])));
+                    return 0;
+                }
+                if (args.Length == 2 && args[0] == "az-in")
+                {
+                    Console.WriteLine(global::DradeLorAZCustom.DradeLorBuilder.ReplaceRootNodesIn(System.IO.File.ReadAllText(args[1])));
+                    return 0;
+                }
+                if (args.Length == 2 && args[0] == "az-expand")
+                {
+                    Console.WriteLine(global::DradeLorAZCustom.DradeLorBuilder.ReplaceSelfClosedTags(System.IO.File.ReadAllText(args[1])));
                     return 0;
                 }
                 Console.Error.WriteLine(Usage, string.Join(", ", Builders.Keys));
