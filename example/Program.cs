@@ -17,6 +17,7 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
+                { "WI", (p, d) => new global::DradelorWICustom.DradelorBuilder(p, d) },
             };
 
         private const string Usage =

@@ -1,4 +1,4 @@
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 using Syvetix.EFP;
 using Syvetix.Dradelor.DradelorWICustom.Submissions;
 using System;
@@ -231,7 +231,7 @@ namespace DradelorWICustom
             USAddressType a = new USAddressType();
             a.AddressLine1 = FormatAllSpecialCharacters(Get("cAddress1").ToString());
             a.AddressLine1Specified = true;
-            a.AddressLine2 = FormatAllSpecialCharacters(Get("cAddress2").ToString());
+            a.AddressLine2 = FormatAllSpecialCharacters(Convert.ToString(Get("cAddress2")));
             // Line 2 is only flagged for output when non-empty, so a blank second address line is
             // omitted rather than written empty.
             if (a.AddressLine2.Length > 0)
@@ -275,6 +275,7 @@ namespace DradelorWICustom
             return new ReturnDataState
             {
                 SubmissionId = Guid.NewGuid().ToString().Substring(0, 20),
+                SubmissionIdSpecified = true,
                 Item = GetStateAnnual(),
                 ItemSpecified = true
             };
@@ -284,6 +285,7 @@ namespace DradelorWICustom
         {
             StateAnnualType s = new StateAnnualType();
             s.SubmitW2 = StateAnnualTypeSubmitW2.Item3;
+            s.SubmitW2Specified = true;
             s.NumberOfRecords = GetNumberOfRecords();
             s.NumberOfRecordsSpecified = true;
             s.TotalWagesYear = TotalEmployeesForStateColumn(CompanyID,state,"AnnualStateWages" );
