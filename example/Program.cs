@@ -18,6 +18,7 @@ namespace Dradelor.Example
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
                 { "WI", (p, d) => new global::DradelorWICustom.DradelorBuilder(p, d) },
+                { "PA", (p, d) => new Dradelor.DradelorPACustom.DradelorBuilder(p, d) },
             };
 
         private const string Usage =

@@ -5,7 +5,7 @@ using Syvetix.EFP;
 using Syvetix.EFP.EFPCommon.Classes;
 using Dradelor.BaseClasses;
 using Dradelor.Interfaces;
-using Dradelor.BaseClasses.Enums;
+using static Dradelor.BaseClasses.Enums;
 namespace Dradelor.DradelorPACustom
 {
     /// <summary>
@@ -50,9 +50,12 @@ namespace Dradelor.DradelorPACustom
                     // WHTotalWages and WHTaxableWages both come from the same QuarterlyStateWages
                     // column, so they are always equal.
                     TotalDocument.WHTotalWages = TotalEmployeesForStateColumn(CompanyID, state, "QuarterlyStateWages");
+                    TotalDocument.WHTotalWagesSpecified = true;
                     TotalDocument.TotalIncomeTaxWithheld = TotalEmployeesForStateColumn(CompanyID, state, "QuarterlyStateTaxWithheld");
                     TotalDocument.WHTaxableWages = TotalEmployeesForStateColumn(CompanyID, state, "QuarterlyStateWages");
+                    TotalDocument.WHTaxableWagesSpecified = true;
                     TotalDocument.WHPaymentsOrDeposits = TotalTaxPayment(jurisdiction, "Withholding", null);
+                    TotalDocument.WHPaymentsOrDepositsSpecified = true;
                     TotalDocument.WHTotalTax = TotalLiability(CompanyID, jurisdiction, "Withholding", "State Income Tax");
 
                     // A positive liability is the amount due. Otherwise the value is the negated
@@ -162,9 +165,9 @@ namespace Dradelor.DradelorPACustom
 
             StateWH TotalDocument = new StateWH();
 
-            // Quarterly PA filings go to the W-3 reconciliation builder. Every other combination
+            // PA Filing goes to the W-3 reconciliation builder. Every other combination
             // builds a PA-501 deposit return with payment details.
-            if (filingType == DradelorFilingType.Quarterly && state == "PA")
+            if (filingType == DradelorFilingType.Filing && state == "PA")
             {
                 return build_PA_W3(dradelorFilingType, dradelorSubmissionType, State);
             }
@@ -186,9 +189,7 @@ namespace Dradelor.DradelorPACustom
                     string ReportingStartDate = Get("ReportingStartDate")?.ToString();
                     string ReportingEndDate = Get("ReportingEndDate")?.ToString();
 
-                    // TotalIncomeTaxWithheld is filled from the wages column here, unlike the W-3
-                    // builder, which uses the tax withheld column.
-                    TotalDocument.TotalIncomeTaxWithheld = DataProvider.TotalEmployeesForStateColumn(CompanyID, state, "QuarterlyStateWages");
+                    TotalDocument.TotalIncomeTaxWithheld = DataProvider.TotalEmployeesForStateColumn(CompanyID, state, "QuarterlyStateTaxWithheld");
 
                     // A zero or negative liability is reported as 0, so the deposit amount is
                     // never negative.
@@ -241,10 +242,10 @@ namespace Dradelor.DradelorPACustom
 
         private ReturnHeaderStateTypeReturnType getStateReturnType(DradelorSubmissionType submissionType)
         {
-            // Only Filing is supported. Any other submission type throws and aborts the build.
+            // Only Withholding is supported. Any other submission type throws and aborts the build.
             switch (submissionType)
             {
-                case DradelorSubmissionType.Filing: return ReturnHeaderStateTypeReturnType.StateWH;
+                case DradelorSubmissionType.Withholding: return ReturnHeaderStateTypeReturnType.StateWH;
                 default:
                     throw new Exception("failed to determine submission type");
             }
@@ -316,6 +317,12 @@ namespace Dradelor.DradelorPACustom
             einType.StateEINValue = Get("StateW2ID")?.ToString().Replace("-", "");
             einType.TypeStateEIN = StateEINTypeTypeStateEIN.StateAccountID;
             return einType;
+        }
+
+        public List<EFPError> BuildForDradelorValidation(DradelorFilingType dradelorFilingType, DradelorSubmissionType dradelorSubmissionType, string State)
+        {
+            CreateDradelorFile(dradelorFilingType, dradelorSubmissionType, State);
+            return DRADELORErrors;
         }
 
         public bool DetermineJurisdiction(string state)
