@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Dradelor.DradelorPACustom;
@@ -7,42 +6,15 @@ using Dradelor.Example;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using static Dradelor.BaseClasses.Enums;
+using static Dradelor.Tests.SampleRun;
 
 namespace Dradelor.Tests
 {
     public class PATests
     {
-        private static readonly XNamespace Irs = "http://www.irs.gov/efile";
-
-        /// <summary>
-        /// Builds PA from data/PA.json, first changed by <paramref name="change"/> when one is given.
-        /// </summary>
         private static XDocument Create(DradelorFilingType filingType, DradelorSubmissionType submissionType, Action<JObject> change = null, string state = "PA")
         {
-            string path = "data/PA.json";
-            if (change != null)
-            {
-                var json = JObject.Parse(File.ReadAllText(path));
-                change(json);
-                path = Path.GetTempFileName();
-                File.WriteAllText(path, json.ToString());
-            }
-            try
-            {
-                var p = new JsonDataProvider(path);
-                return XDocument.Parse(new DradelorBuilder(p.Parameters, p).CreateDradelorFile(filingType, submissionType, state));
-            }
-            finally
-            {
-                if (change != null)
-                    File.Delete(path);
-            }
-        }
-
-        private static string Value(XContainer x, string name)
-        {
-            var e = x.Descendants(Irs + name).SingleOrDefault();
-            return e == null ? null : e.Value;
+            return SampleRun.Create("data/PA.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
         }
 
         private static string[] Days(XDocument x, int month)

@@ -1,48 +1,23 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Dradelor.Example;
 using DradelorWICustom;
 using Newtonsoft.Json.Linq;
+using Syvetix.EFP;
 using Xunit;
 using static Dradelor.BaseClasses.Enums;
+using static Dradelor.Tests.SampleRun;
 
 namespace Dradelor.Tests
 {
     public class WITests
     {
-        private static readonly XNamespace Irs = "http://www.irs.gov/efile";
-
-        /// <summary>
-        /// Builds WI from data/WI.json, first changed by <paramref name="change"/> when one is given.
-        /// </summary>
         private static XDocument Create(DradelorFilingType filingType, DradelorSubmissionType submissionType, Action<JObject> change = null, string state = "WI")
         {
-            string path = "data/WI.json";
-            if (change != null)
-            {
-                var json = JObject.Parse(File.ReadAllText(path));
-                change(json);
-                path = Path.GetTempFileName();
-                File.WriteAllText(path, json.ToString());
-            }
-            try
-            {
-                var p = new JsonDataProvider(path);
-                return XDocument.Parse(new DradelorBuilder(p.Parameters, p).CreateDradelorFile(filingType, submissionType, state));
-            }
-            finally
-            {
-                if (change != null)
-                    File.Delete(path);
-            }
-        }
-
-        private static string Value(XContainer x, string name)
-        {
-            var e = x.Descendants(Irs + name).SingleOrDefault();
-            return e == null ? null : e.Value;
+            return SampleRun.Create("data/WI.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
         }
 
         private static JObject Company(JObject json)
@@ -156,6 +131,43 @@ namespace Dradelor.Tests
                 Assert.Throws<Exception>(() => Create(DradelorFilingType.Payment, DradelorSubmissionType.Withholding, j => Company(j).Remove("AccountHolderName"))).Message);
             var p = new JsonDataProvider("data/WI.json");
             Assert.Throws<NotSupportedException>(() => new DradelorBuilder(p.Parameters, p).BuildForDradelorValidation(DradelorFilingType.Filing, DradelorSubmissionType.Annual, "WI"));
+        }
+    }
+
+    /// <summary>
+    /// Runs a builder over a sample data file, first changed by <c>change</c> when one is given, and parses the XML it returns.
+    /// </summary>
+    internal static class SampleRun
+    {
+        public static readonly XNamespace Irs = "http://www.irs.gov/efile";
+
+        public static XDocument Create(string file, Func<Dictionary<string, object>, IDataProvider, IDradelor> builder,
+            DradelorFilingType filingType, DradelorSubmissionType submissionType, string state, Action<JObject> change)
+        {
+            string path = file;
+            if (change != null)
+            {
+                var json = JObject.Parse(File.ReadAllText(path));
+                change(json);
+                path = Path.GetTempFileName();
+                File.WriteAllText(path, json.ToString());
+            }
+            try
+            {
+                var p = new JsonDataProvider(path);
+                return XDocument.Parse(builder(p.Parameters, p).CreateDradelorFile(filingType, submissionType, state));
+            }
+            finally
+            {
+                if (change != null)
+                    File.Delete(path);
+            }
+        }
+
+        public static string Value(XContainer x, string name)
+        {
+            var e = x.Descendants(Irs + name).SingleOrDefault();
+            return e == null ? null : e.Value;
         }
     }
 }
