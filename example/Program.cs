@@ -21,13 +21,15 @@ namespace Dradelor.Example
         public static readonly Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>> Builders =
             new Dictionary<string, Func<Dictionary<string, object>, IDataProvider, IDradelor>>(StringComparer.OrdinalIgnoreCase)
             {
-                { "IN", (parameters, data) => new global::DradelorINCustom.DradelorBuilder(parameters, data) },
-                { "50", (parameters, data) => new Dradelor.Dradelor50.DradelorBuilder(parameters, data) },
-                { "21", (p, d) => new global::DradeLor21.DradelorBuilder(p, d) },
-                { "16", (p, d) => new DradeLor16.DradelorBuilder(p, d) },
                 { "44", (p, d) => new Dradelor44.DradelorBuilder(p, d) },
+                { "50", (p, d) => new Dradelor.Dradelor50.DradelorBuilder(p, d) },
+                { "16", (p, d) => new DradeLor16.DradelorBuilder(p, d) },
+                { "21", (p, d) => new global::DradeLor21.DradelorBuilder(p, d) },
                 { "AZ", (p, d) => new global::DradeLorAZCustom.DradeLorBuilder(p, d) },
                 { "FL", (p, d) => new global::DradelorFLCustom.DradelorBuilder(p, d) },
+                { "IN", (p, d) => new global::DradelorINCustom.DradelorBuilder(p, d) },
+                { "WI", (p, d) => new global::DradelorWICustom.DradelorBuilder(p, d) },
+                { "PA", (p, d) => new Dradelor.DradelorPACustom.DradelorBuilder(p, d) },
             };
 
         private const string Usage =
