@@ -14,25 +14,9 @@ namespace Dradelor.Tests
     {
         private static readonly XNamespace Employer = "http://AZDes.UITax.AZURE.PipelinesAndSchemas.AzureEmployer";
 
-        /// <summary>
-        /// The provider over a sample data file, or over a changed copy of it (the FL tests use it too).
-        /// </summary>
-        internal static JsonDataProvider Data(string file, Action<JObject> change)
-        {
-            var path = "data/" + file;
-            if (change != null)
-            {
-                var json = JObject.Parse(File.ReadAllText(path));
-                change(json);
-                path = Path.GetTempFileName();
-                File.WriteAllText(path, json.ToString());
-            }
-            return new JsonDataProvider(path);
-        }
-
         private static string Create(string file, Action<JObject> change = null, string state = "AZ")
         {
-            var p = Data(file, change);
+            var p = SampleData.Load(file, change);
             return new AZBuilder(p.Parameters, p).CreateDradelorFile(DradelorFilingType.Filing, DradelorSubmissionType.Unemployment, state);
         }
 

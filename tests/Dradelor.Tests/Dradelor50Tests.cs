@@ -26,15 +26,7 @@ namespace Dradelor.Tests
         /// </summary>
         private static DradelorBuilder Builder(Action<JObject> change = null)
         {
-            string path = "data/50.json";
-            if (change != null)
-            {
-                JObject data = JObject.Parse(File.ReadAllText(path));
-                change(data);
-                path = Path.GetTempFileName();
-                File.WriteAllText(path, data.ToString());
-            }
-            var p = new JsonDataProvider(path);
+            var p = SampleData.Load("50.json", change);
             return new DradelorBuilder(p.Parameters, p);
         }
 

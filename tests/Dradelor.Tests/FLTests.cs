@@ -14,7 +14,7 @@ namespace Dradelor.Tests
 
         private static FLBuilder Builder(Action<JObject> change = null)
         {
-            var p = AZTests.Data("FL.json", change);
+            var p = SampleData.Load("FL.json", change);
             return new FLBuilder(p.Parameters, p);
         }
 

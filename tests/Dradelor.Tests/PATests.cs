@@ -14,7 +14,7 @@ namespace Dradelor.Tests
     {
         private static XDocument Create(DradelorFilingType filingType, DradelorSubmissionType submissionType, Action<JObject> change = null, string state = "PA")
         {
-            return SampleRun.Create("data/PA.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
+            return SampleRun.Create("PA.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
         }
 
         private static string[] Days(XDocument x, int month)

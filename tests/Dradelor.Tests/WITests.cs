@@ -17,7 +17,7 @@ namespace Dradelor.Tests
     {
         private static XDocument Create(DradelorFilingType filingType, DradelorSubmissionType submissionType, Action<JObject> change = null, string state = "WI")
         {
-            return SampleRun.Create("data/WI.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
+            return SampleRun.Create("WI.json", (p, d) => new DradelorBuilder(p, d), filingType, submissionType, state, change);
         }
 
         private static JObject Company(JObject json)
@@ -144,24 +144,8 @@ namespace Dradelor.Tests
         public static XDocument Create(string file, Func<Dictionary<string, object>, IDataProvider, IDradelor> builder,
             DradelorFilingType filingType, DradelorSubmissionType submissionType, string state, Action<JObject> change)
         {
-            string path = file;
-            if (change != null)
-            {
-                var json = JObject.Parse(File.ReadAllText(path));
-                change(json);
-                path = Path.GetTempFileName();
-                File.WriteAllText(path, json.ToString());
-            }
-            try
-            {
-                var p = new JsonDataProvider(path);
-                return XDocument.Parse(builder(p.Parameters, p).CreateDradelorFile(filingType, submissionType, state));
-            }
-            finally
-            {
-                if (change != null)
-                    File.Delete(path);
-            }
+            var p = SampleData.Load(file, change);
+            return XDocument.Parse(builder(p.Parameters, p).CreateDradelorFile(filingType, submissionType, state));
         }
 
         public static string Value(XContainer x, string name)
