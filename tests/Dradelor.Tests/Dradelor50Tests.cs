@@ -88,6 +88,17 @@ namespace Dradelor.Tests
         }
 
         [Fact]
+        public void NYWithholdingFilingAndPaymentIsAnNys45WithoutUIAndSkipsTheUIRateRule()
+        {
+            var x = Create(DradelorFilingType.FilingAndPayment, DradelorSubmissionType.Withholding, "NY");
+            Assert.Equal("NYS-45", Value(x, "Form"));
+            Assert.Empty(x.Descendants(Efile + "UITotalWages"));
+            Assert.Equal(2, x.Descendants(Efile + "PayRoll").Elements(Efile + "Employee").Count());
+            Assert.Contains("02 850.00", x.Descendants(Efile + "StatePayment").Select(p => Value(p, "StateTaxTypeCode") + " " + Value(p, "PaymentAmount")));
+            Assert.DoesNotContain(Errors(DradelorFilingType.FilingAndPayment, DradelorSubmissionType.Withholding), e => e.StartsWith("Your contribution rate"));
+        }
+
+        [Fact]
         public void NYWithholdingPaymentIsAnNys1WithTheWithholdingLayout()
         {
             var x = Create(DradelorFilingType.Payment, DradelorSubmissionType.Withholding, "NY");

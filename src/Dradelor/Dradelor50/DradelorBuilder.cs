@@ -1622,7 +1622,7 @@ namespace Dradelor.Dradelor50
         private void CheckRule4Point7(ReturnState myReturnState)
         {
             String seid = myReturnState.ReturnHeaderState.Filer.StateEINExtension;
-            if (filingType != DradelorFilingType.Payment && myReturnState.ReturnDataState.Item.GetType() == typeof(StateCombinedType))
+            if (filingType != DradelorFilingType.Payment && submissionType != DradelorSubmissionType.Withholding && myReturnState.ReturnDataState.Item.GetType() == typeof(StateCombinedType))
             {
                 Decimal localrate = Convert.ToDecimal((myReturnState.ReturnDataState.Item as StateCombinedType).ContributionRate);
                 // A contribution rate of zero or less is an error unless the employer number
