@@ -47,11 +47,10 @@ namespace Dradelor44
                 }
                 this.filingType = dradelorFilingType;
                 this.submissionType = dradelorSubmissionType;
-                // The raw State argument is kept separately because the state switches throughout
-                // the class compare against two-letter codes such as "IL" and "UT", while
-                // jurisdiction carries the "US-" prefix. A five-character argument therefore
-                // matches none of those cases.
-                this.state = State;
+                // The two-letter code is kept separately because the state switches throughout
+                // the class compare against codes such as "IL" and "UT", while jurisdiction
+                // carries the "US-" prefix; a five-character argument gives the same code.
+                this.state = jurisdiction.Substring(3);
                 Syvetix.Dradelor.Dradelor44.Submissions.Transmission transmission = new Transmission();
                 foreach (var submitter in DataProvider.Submitter)
                 {
@@ -634,6 +633,7 @@ namespace Dradelor44
             if(output.WHTotalTax < output.WHTotalPayments)
             {
                 output.Item = GetWHOverpaymentInfo(output);
+                ((StateWHTypeWHOverpayment)output.Item).AmountOfOverpayment = output.WHTotalPayments - output.WHTotalTax;
                 output.ItemSpecified = true;
             }
             return output;

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Dradelor.Example;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using static Dradelor.BaseClasses.Enums;
 
@@ -64,6 +65,26 @@ namespace Dradelor.Tests
             Assert.Equal(915.25m, decimal.Parse(payment.Element(Irs + "PaymentAmount").Value, CultureInfo.InvariantCulture));
             Assert.NotNull(payment.Element(Irs + "Checking"));
             Assert.NotNull(doc.Descendants(Irs + "StateWH").Single().Element(Irs + "WHTotalTax"));
+        }
+
+        [Fact]
+        public void IllinoisOverpaymentIsTotalPaymentsLessTax()
+        {
+            // A second deposit in the quarter: 610 + 1300 deposits + 25 prior credit - 40 DCEO = 1895 against 1785.25 tax.
+            var p = SampleData.Load("44.json", d => ((JArray)d["paymentHistory"]).Add(JObject.Parse(
+                "{ 'CompanyID': 'C-IL', 'Jurisdiction': 'US-IL', 'Type': 'Withholding', 'SubType': 'State Income Tax', 'PaymentDate': '2026-06-15T00:00:00', 'PaymentAmount': 1300 }")));
+            var doc = XDocument.Parse(new Dradelor44.DradelorBuilder(p.Parameters, p).CreateDradelorFile(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, "IL"));
+            Assert.Equal(1895m, decimal.Parse(Value(doc, "WHTotalPayments"), CultureInfo.InvariantCulture));
+            Assert.Equal(109.75m, decimal.Parse(Value(doc, "AmountOfOverpayment"), CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void APrefixedStateGivesTheSameFileAsItsTwoLetterCode()
+        {
+            Assert.Equal(Create(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, "UT"), Create(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, "US-UT"));
+            var illinois = CreateXml(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, "US-IL");
+            Assert.Equal("IL", illinois.Descendants(Irs + "ReturnHeaderState").Single().Element(Irs + "Jurisdiction").Value);
+            Assert.Equal("IL-941 R-12/11", Value(illinois, "Form"));
         }
 
         [Fact]
