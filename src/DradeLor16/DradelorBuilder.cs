@@ -592,7 +592,7 @@ namespace DradeLor16
                 TaxPeriodEndDate = executor.GetRelativeDate((DateTime)Get("ReportingDate"), XmlExecutor.RelativeDateType.QuarterEnd),
                 Quarter = (((DateTime)Get("ReportingDate")).Month + 2) / 3 + "",
                 ReturnQuarter = (((DateTime)Get("ReportingDate")).Month + 2) / 3 + "",
-                DueDate = ((DateTime)Get("DueDate")).ToString(),
+                DueDate = ((DateTime)Get("DueDate")).ToString("yyyy-MM-dd"),
                 DateReceived = executor.GetDate(),
                 Taxyear = ((DateTime)Get("ReportingDate")).ToString(@"yyyy-MM-ddThh:mm:sszzz").Substring(0, 4),
                 SoftwareId = "12345678",

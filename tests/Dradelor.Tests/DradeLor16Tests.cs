@@ -35,6 +35,7 @@ namespace Dradelor.Tests
             Assert.Empty(t.Descendants(E + "OriginHeaderReference"));
             Assert.Equal("StateWH", t.Element(E + "ReturnData").Element(E + "ReturnHeaderState").Element(E + "ReturnType").Value);
             Assert.Equal("2020-04-01", Value(t, "TaxPeriodBeginDate"));
+            Assert.Equal("2020-07-31", Value(t, "DueDate"));
             Assert.Equal("2", Value(t, "Quarter"));
             Assert.Equal("X", Value(t, "PaymentIncludedElect"));
             var wh = t.Descendants(E + "StateWH").Single();

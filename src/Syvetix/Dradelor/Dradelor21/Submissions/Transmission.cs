@@ -231,9 +231,6 @@ namespace Syvetix.Dradelor.Dradelor21.Submissions
 
         [XmlElement(Order = 5)]
         public TransmissionHeaderTypeTransmissionManifest TransmissionManifest { get; set; }
-
-        [XmlIgnore]
-        public bool TransmissionManifestSpecified { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = "http://www.irs.gov/efile")]
