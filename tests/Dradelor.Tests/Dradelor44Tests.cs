@@ -10,6 +10,7 @@ using static Dradelor.BaseClasses.Enums;
 
 namespace Dradelor.Tests
 {
+    [Collection("Console")]
     public class Dradelor44Tests
     {
         private static readonly XNamespace Irs = "http://www.irs.gov/efile";

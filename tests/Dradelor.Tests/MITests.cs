@@ -13,6 +13,7 @@ using MI92 = Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092;
 
 namespace Dradelor.Tests
 {
+    [Collection("Console")]
     public class MITests
     {
         // Runs the example's verb and returns its exit code and what it printed.
