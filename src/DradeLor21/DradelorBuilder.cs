@@ -46,10 +46,9 @@ namespace DradeLor21
                 }
                 this.filingType = dradelorFilingType;
                 this.submissionType = dradelorSubmissionType;
-                // The state is stored exactly as passed. The return builders add "US-" to it
-                // themselves, so a five-character value here would end up prefixed twice in those
-                // lookups.
-                this.state = State;
+                // The state is stored as its two-letter code. The return builders add "US-" to it
+                // themselves, so a five-character value has its prefix removed here.
+                this.state = jurisdiction.Substring(3);
                 var Transmission = new Transmission();
 
                 //Loop the submitter, but it should only be looped once.
@@ -124,8 +123,8 @@ namespace DradeLor21
         /// </summary>
         private string DoSoapEnvelopeIfNecessary(Transmission transmission)
         {
-            // The comparison is against the state exactly as passed to CreateDradelorFile, so "US-CT"
-            // does not match here.
+            // The comparison is against the two-letter state code, so "US-CT" passed to
+            // CreateDradelorFile also matches here.
             if (this.state == "CT")
             {
                 var soapenvelope = new Envelope();
@@ -461,9 +460,8 @@ namespace DradeLor21
             // The first address line is always added, because at least one line is required.
             var Value = Get("cAddress1").ToString();
             Line.Add(Value);
-            // The presence check is on "Address2", but the value is read from "cAddress2". Both
-            // keys must be present for a second line to appear.
-            if (parameters.ContainsKey("Address2"))
+            // The second line is added when "cAddress2" is present.
+            if (parameters.ContainsKey("cAddress2"))
             {
                 Value = Get("cAddress2").ToString();
                 Line.Add(Value);
@@ -617,7 +615,7 @@ namespace DradeLor21
             var result = new List<object>();
             var originHeaderReference = new TransmissionHeaderTypeTransmissionManifestOriginHeaderReference
             {
-                originId = "Syvetix Software",
+                originId = "SyvetixSoftware",
                 originIdSpecified = true
 
             };

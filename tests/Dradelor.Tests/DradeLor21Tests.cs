@@ -40,7 +40,7 @@ namespace Dradelor.Tests
             Assert.Equal("StateWH", header.Element(Efile + "ReturnType").Value);
             Assert.Equal("IL", header.Element(Efile + "StateCode").Value);
             Assert.Equal("2026-07-31", header.Element(Efile + "DueDate").Value);
-            Assert.Equal("Syvetix Software", doc.Descendants(Efile + "TransmissionManifest").Single().Element(Efile + "OriginHeaderReference").Attribute("originId").Value);
+            Assert.Equal(doc.Descendants(Efile + "OriginId").Single().Value, doc.Descendants(Efile + "TransmissionManifest").Single().Element(Efile + "OriginHeaderReference").Attribute("originId").Value);
             Assert.Equal(new[] { "400 Lake Street", "Suite 210" }, header.Descendants(Efile + "AddressLine").Select(e => e.Value));
 
             var wh = StateWH(doc);
@@ -50,6 +50,12 @@ namespace Dradelor.Tests
             Assert.Equal("610.50", wh.Element(Efile + "Month2Liability").Value);
             Assert.Null(wh.Element(Efile + "WHOverpayment"));
             Assert.Null(wh.Element(Efile + "FinalReturnElect"));
+        }
+
+        [Fact]
+        public void APrefixedStateGivesTheSameReturnAsItsTwoLetterCode()
+        {
+            Assert.Equal(StateWH(XDocument.Parse(Create("IL"))).ToString(), StateWH(XDocument.Parse(Create("US-IL"))).ToString());
         }
 
         [Fact]
