@@ -179,7 +179,7 @@ namespace Dradelor.Validation
             foreach (var prop in transmission.GetType().GetProperties())
             {
                 var result = prop.GetValue(transmission, null);
-                if (result.GetType().Name.Contains("List"))
+                if (result != null && result.GetType().Name.Contains("List"))
                 {
                     IList templist = (IList)result;
                     if (templist != null)
