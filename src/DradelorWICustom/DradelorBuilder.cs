@@ -66,14 +66,12 @@ namespace DradelorWICustom
                 }
                 filingType = dradelorFilingType;
                 submissionType = dradelorSubmissionType;
-                // state keeps the caller's form, so "US-WI" here makes later "US-" + state lookups
-                // read "US-US-WI".
-                state = State;
+                // state holds the two-letter code, so later "US-" + state lookups read "US-WI".
+                state = jurisdiction.Substring(3);
                 Transmission t = new Transmission();
                 // The header and return state are reassigned for every company row, so only the
                 // last company of the last submitter ends up serialized. Each row's columns are
-                // added to the shared parameters dictionary, and Add throws on a duplicate key, so
-                // a second row with the same column names fails.
+                // written to the shared parameters dictionary, replacing the previous row's values.
                 foreach (Dictionary<string, object> submitter in DataProvider.Submitter)
                 {
                     foreach (Dictionary<string,object> row in DataProvider.CompaniesForState(State))
@@ -83,7 +81,7 @@ namespace DradelorWICustom
                             // Get reads these columns later; values like EIN, StateW2ID, address
                             // and bank details must be present as keys before the header and
                             // return state are built.
-                            parameters.Add(column.Key, column.Value);
+                            parameters[column.Key] = column.Value;
                         }
                         t.TransmissionHeader = GetTranmissionHeader(submissionType); 
                         t.TransmissionHeaderSpecified = true;

@@ -119,6 +119,15 @@ namespace Dradelor.Tests
         }
 
         [Fact]
+        public void APrefixedStateWithARepeatedCompanyRowFilesTheLastRow()
+        {
+            var x = Create(DradelorFilingType.Filing, DradelorSubmissionType.Annual, j => ((JArray)j["companies"]).Add(Company(j).DeepClone()), "US-WI");
+            var annual = x.Descendants(Irs + "StateAnnual").Single();
+            Assert.Equal(100000.50m, decimal.Parse(Value(annual, "TotalWagesYear")));
+            Assert.Equal(200.00m, decimal.Parse(Value(annual, "WHBalanceDue")));
+        }
+
+        [Fact]
         public void BadInputThrows()
         {
             Assert.Equal("Unable to determine jurisdiction",
