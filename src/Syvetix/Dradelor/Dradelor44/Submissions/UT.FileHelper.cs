@@ -228,7 +228,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
         {
             // Reverses FieldToString: "000000000123450" loses its leading zeros to "123450", and
             // dividing by 100 gives 1234.50.
-            return decimal.Parse(from.TrimStart(new char[] { '0' })) / 100;
+            return decimal.Parse(from.TrimStart(new char[] { '0' }).PadLeft(1, '0')) / 100;
         }
 
         public override string FieldToString(object fieldValue)
