@@ -1739,7 +1739,7 @@ namespace Syvetix.Dradelor.DradelorAZCustom.Submissions
             try
             {
                 string xmlString = Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }
