@@ -46,7 +46,7 @@ namespace DradeLor16
 
                 this.filingType = dradelorFilingType;
                 this.submissionType = dradelorSubmissionType;
-                this.state = State;
+                this.state = jurisdiction.Substring(3);
 
                 Transmission t = new Transmission();
 

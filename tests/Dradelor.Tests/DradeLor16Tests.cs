@@ -45,6 +45,7 @@ namespace Dradelor.Tests
             Assert.Equal("234567890", Value(wh, "TINTypeValue"));
             Assert.Equal(new[] { "24000.00", "736.80", "24000.00", "368.40", "736.80", "736.80" },
                 new[] { "WHTotalWages", "TotalIncomeTaxWithheld", "WHTaxableWages", "WHPaymentsOrDeposits", "WHTotalTax", "WHAmountDue" }.Select(n => Value(wh, n)));
+            Assert.Equal("PA-W3", Value(Create(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, "US-PA"), "Form"));
         }
 
         [Fact]

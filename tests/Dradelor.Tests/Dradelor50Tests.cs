@@ -72,6 +72,7 @@ namespace Dradelor.Tests
                 x.Descendants(Efile + "PayRoll").Elements(Efile + "Employee").Select(e => Value(e, "TotalWages") + " " + Value(e, "TaxWithheld")));
             Assert.Equal("2", Value(x, "SellTransferWholeOrPart"));
             Assert.Empty(x.Descendants(Efile + "FinancialTransaction"));
+            Assert.Equal("NYS-45", Value(Create(DradelorFilingType.Filing, DradelorSubmissionType.Combined, "US-NY"), "Form"));
         }
 
         [Fact]

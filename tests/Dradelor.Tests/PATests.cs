@@ -46,6 +46,7 @@ namespace Dradelor.Tests
             Assert.Equal(new[] { "15=281.40" }, Days(x, 2));
             Assert.Equal(new[] { "13=140.38", "30=142.38" }, Days(x, 3));
             Assert.Null(x.Descendants(Irs + "Payment").SingleOrDefault());
+            Assert.Equal("PA-W3", Value(Create(DradelorFilingType.Filing, DradelorSubmissionType.Withholding, state: "US-PA"), "Form"));
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace Dradelor.Dradelor50
 
                 filingType = dradelorFilingType;
                 submissionType = dradelorSubmissionType;
-                state = State;
+                state = jurisdiction.Substring(3);
 
                 if (DRADELORErrors == null) DRADELORErrors = new List<EFPError>();
 

@@ -160,7 +160,7 @@ namespace Dradelor.DradelorPACustom
 
             this.filingType = dradelorFilingType;
             this.submissionType = dradelorSubmissionType;
-            this.state = State;
+            this.state = jurisdiction.Substring(3);
             #endregion
 
             StateWH TotalDocument = new StateWH();
