@@ -88,10 +88,9 @@ namespace DradeLorAZCustom
                 {
                     foreach (KeyValuePair<string, object> parm in s)
                     {
-                        // Dictionary.Add throws on a duplicate key. A key already present in the
-                        // supplied parameters, or repeated across the company dictionaries, stops
-                        // the build.
-                        this.parameters.Add(parm.Key, parm.Value);
+                        // A key already present in the supplied parameters, or repeated across the
+                        // company dictionaries, takes the company's latest value.
+                        this.parameters[parm.Key] = parm.Value;
                     }
                 }
 

@@ -48,6 +48,7 @@ namespace Dradelor.Tests
             Assert.Equal("2.00", Field(employer, "ContributionRate"));
             Assert.Equal("00000033201", Field(employer, "ContributionDue"));
             Assert.Equal("00000033201", Field(employer, "UITotalDue"));
+            Assert.Equal("C", Field(Employer1(Create("AZ.json", j => ((JArray)j["companies"]).Add(j["companies"][0].DeepClone()))), "ReportType"));
             Assert.Equal("00000000415", Field(employer, "UIInterest"));
             Assert.Equal("00000002500", Field(employer, "UIPenalty"));
             Assert.Equal(new[] { "Garcia", "Nguyen", "Begay" }, employer.Elements("EmployeeInfo").Select(e => e.Element("EmployeeLastName").Value));

@@ -73,6 +73,7 @@ namespace Dradelor.Tests
             Assert.Equal("2", Value(x, "SellTransferWholeOrPart"));
             Assert.Empty(x.Descendants(Efile + "FinancialTransaction"));
             Assert.Equal("NYS-45", Value(Create(DradelorFilingType.Filing, DradelorSubmissionType.Combined, "US-NY"), "Form"));
+            Assert.Equal("NYS-45", Value(Create(DradelorFilingType.Filing, DradelorSubmissionType.Combined, "NY", j => ((JArray)j["companies"]).Add(Row(j, "companies", "State", "NY").DeepClone())), "Form"));
         }
 
         [Fact]

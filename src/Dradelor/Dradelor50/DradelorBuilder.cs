@@ -67,13 +67,13 @@ namespace Dradelor.Dradelor50
 
                 Transmission fFile = new Transmission();
 
-                // Each company's values are added to the shared parameters. Dictionary.Add throws
-                // when a key already exists.
+                // Each company's values are written to the shared parameters, replacing the values
+                // of an earlier company under the same key.
                 foreach (Dictionary<string, Object> company in DataProvider.CompaniesForState(State))
                 {
                     foreach (KeyValuePair<string, Object> parameter in company)
                     {
-                        this.parameters.Add(parameter.Key, parameter.Value);
+                        this.parameters[parameter.Key] = parameter.Value;
                     }
 
 
