@@ -15,7 +15,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
     {
         public override object StringToField(string from)
         {
-            return decimal.Parse(from.TrimStart(new char[] { '0' })) / 100;
+            return decimal.Parse(from.TrimStart(new char[] { '0' }).PadLeft(1, '0')) / 100;
         }
 
         public override string FieldToString(object fieldValue)
