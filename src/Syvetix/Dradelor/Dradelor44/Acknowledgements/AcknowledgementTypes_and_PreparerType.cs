@@ -1110,7 +1110,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements
             try
             {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

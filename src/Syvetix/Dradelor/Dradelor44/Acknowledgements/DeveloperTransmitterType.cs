@@ -630,7 +630,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements {
             System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }

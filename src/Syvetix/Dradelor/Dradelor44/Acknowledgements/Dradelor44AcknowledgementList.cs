@@ -392,7 +392,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements
             try
             {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -737,7 +737,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements
             try
             {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -1156,7 +1156,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements
             try
             {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

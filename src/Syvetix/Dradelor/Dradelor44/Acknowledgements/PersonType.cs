@@ -764,7 +764,7 @@ namespace Syvetix.Dradelor.Dradelor44.Acknowledgements {
             System.IO.StreamWriter sw = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xmlString);
                 sw.Close();
             }

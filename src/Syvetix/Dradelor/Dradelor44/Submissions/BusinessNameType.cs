@@ -216,7 +216,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
             try
             {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

@@ -455,7 +455,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

@@ -196,7 +196,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
 			StreamWriter streamWriter = null;
 			try {
 				string xmlString = Serialize(encoding);
-				streamWriter = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+				streamWriter = new StreamWriter(fileName, false, encoding);
 				streamWriter.WriteLine(xmlString);
 				streamWriter.Close();
 			}

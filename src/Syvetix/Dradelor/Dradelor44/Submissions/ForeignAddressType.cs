@@ -371,7 +371,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
             StreamWriter sw = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xmlString);
                 sw.Close();
             }

@@ -561,7 +561,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
             System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }
@@ -826,7 +826,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
             System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }

@@ -1027,7 +1027,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions
             try
             {
                 string xmlString = Serialize(encoding);
-                streamWriter = new StreamWriter(fileName, false, Encoding.UTF8);
+                streamWriter = new StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }

@@ -183,7 +183,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
 			try
 			{
                 string xmlString = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
 				sw.WriteLine(xmlString);
 				sw.Close();
             }
@@ -823,7 +823,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
 			try
 			{
                 string xmlString = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
 				sw.WriteLine(xmlString);
 				sw.Close();
             }

@@ -1287,7 +1287,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
     public virtual void SaveToFile(string fileName, System.Text.Encoding encoding)
     {
         string xml = Serialize(encoding);
-        using (var sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8))
+        using (var sw = new System.IO.StreamWriter(fileName, false, encoding))
         {
             sw.WriteLine(xml);
             sw.Close();

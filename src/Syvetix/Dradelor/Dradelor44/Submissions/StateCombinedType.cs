@@ -2256,7 +2256,7 @@ namespace Syvetix.Dradelor.Dradelor44.Submissions {
             System.IO.StreamWriter sw = null;
             try {
                 string serializedTextData = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(serializedTextData);
                 sw.Close();
             }

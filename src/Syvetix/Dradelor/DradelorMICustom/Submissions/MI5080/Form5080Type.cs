@@ -694,7 +694,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
             System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }

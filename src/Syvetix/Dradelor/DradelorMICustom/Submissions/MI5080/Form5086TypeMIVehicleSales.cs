@@ -233,7 +233,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080
             System.IO.StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

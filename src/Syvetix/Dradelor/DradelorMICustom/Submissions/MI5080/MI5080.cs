@@ -200,7 +200,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -525,7 +525,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

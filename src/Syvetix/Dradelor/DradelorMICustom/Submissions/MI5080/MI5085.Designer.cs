@@ -484,7 +484,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
             System.IO.StreamWriter streamWriter = default(System.IO.StreamWriter);
             try {
                 string xml = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xml);
                 streamWriter.Close();
             }
@@ -785,7 +785,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080 {
             System.IO.StreamWriter streamWriter = default(System.IO.StreamWriter);
             try {
                 string xml = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xml);
                 streamWriter.Close();
             }

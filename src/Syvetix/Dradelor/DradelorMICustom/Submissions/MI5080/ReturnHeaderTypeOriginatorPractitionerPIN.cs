@@ -185,7 +185,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5080
             System.IO.StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

@@ -1952,7 +1952,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081 {
             System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                streamWriter = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                streamWriter = new System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }

@@ -883,7 +883,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5081
             try
             {
                 string xmlString = Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xmlString);
                 sw.Close();
             }

@@ -524,7 +524,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
             StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

@@ -725,7 +725,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
 		public virtual void SaveToFile(string fileName, System.Text.Encoding encoding)
 		{
 			string xmlString = Serialize(encoding);
-			using (var writer = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8))
+			using (var writer = new System.IO.StreamWriter(fileName, false, encoding))
 				writer.WriteLine(xmlString);
 		}
 
@@ -979,7 +979,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082
 		public virtual void SaveToFile(string fileName, System.Text.Encoding encoding)
 		{
 			string xmlString = Serialize(encoding);
-			using (var writer = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8))
+			using (var writer = new System.IO.StreamWriter(fileName, false, encoding))
 				writer.WriteLine(xmlString);
 		}
 

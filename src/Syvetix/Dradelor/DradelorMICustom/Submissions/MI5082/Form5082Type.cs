@@ -2795,7 +2795,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
 
             try {
                 var xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

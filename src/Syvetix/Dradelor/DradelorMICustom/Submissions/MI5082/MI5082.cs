@@ -133,7 +133,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
         
         public virtual void SaveToFile(string fileName, System.Text.Encoding encoding) {
             string xmlString = this.Serialize(encoding);
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8)) {
+            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName, false, encoding)) {
                 sw.WriteLine(xmlString);
                 sw.Close();
             }
@@ -422,7 +422,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
         
         public virtual void SaveToFile(string fileName, System.Text.Encoding encoding) {
             string xmlString = this.Serialize(encoding);
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8)) {
+            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName, false, encoding)) {
                 sw.WriteLine(xmlString);
                 sw.Close();
             }

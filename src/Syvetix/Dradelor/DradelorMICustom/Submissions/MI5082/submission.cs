@@ -331,7 +331,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
             StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -540,7 +540,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
             StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -817,7 +817,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5082 {
             StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

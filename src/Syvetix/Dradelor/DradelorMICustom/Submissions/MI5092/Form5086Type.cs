@@ -337,7 +337,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
 			try
 			{
 				string serializedXML = this.Serialize(encoding);
-				sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+				sw = new System.IO.StreamWriter(fileName, false, encoding);
 				sw.WriteLine(serializedXML);
 				sw.Close();
 			}

@@ -181,7 +181,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -481,7 +481,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
@@ -785,7 +785,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092 {
             System.IO.StreamWriter sw = null;
             try {
                 string xml = this.Serialize(encoding);
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                sw = new System.IO.StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }

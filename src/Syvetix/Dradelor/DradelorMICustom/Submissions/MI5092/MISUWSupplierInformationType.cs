@@ -140,7 +140,7 @@ namespace Syvetix.Dradelor.DradelorMICustom.Submissions.MI5092
 			try
 			{
 				string xmlString = Serialize(encoding);
-				streamWriter = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);            
+				streamWriter = new StreamWriter(fileName, false, encoding);            
 				streamWriter.WriteLine(xmlString);
 				streamWriter.Close();
 			}
