@@ -376,7 +376,7 @@ namespace DradeLorAZCustom
                 employerInfo.BankName = Get("BankName").ToString().PadRight(15, '0');
                 employerInfo.BankNameSpecified = true;
 
-                employerInfo.BankAccountNumber = FormatAllSpecialCharacters(Get("BankAccountNumber").ToString().PadLeft(17, '0'));
+                employerInfo.BankAccountNumber = FormatAllSpecialCharacters(Get("BankAccountNumber").ToString()).PadLeft(17, '0');
                 employerInfo.BankAccountNumberSpecified = true;
 
                 // Only the second character of the account type value is sent.

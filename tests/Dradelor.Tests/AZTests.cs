@@ -42,6 +42,8 @@ namespace Dradelor.Tests
             Assert.Equal("EFT", Field(employer, "PaymentMethodType"));
             Assert.Equal("02100002", Field(employer, "RoutingTransitNumber"));
             Assert.Equal("1", Field(employer, "RoutingCheckDigit"));
+            Assert.Equal("00000440012347701", Field(employer, "BankAccountNumber"));
+            Assert.Equal("00000440012347701", Field(Employer1(Create("AZ.json", j => j["companies"][0]["BankAccountNumber"] = "4400-1234-7701")), "BankAccountNumber"));
             Assert.Equal("002", Field(employer, "BranchNumber"));
             Assert.Equal(new[] { "2", "3", "2" }, new[] { "Month1Employees", "Month2Employees", "Month3Employees" }.Select(m => Field(employer, m)));
             Assert.Equal("00001880075", Field(employer, "EmployerTotalWages"));
