@@ -597,7 +597,7 @@ namespace DradeLor16
                 Taxyear = ((DateTime)Get("ReportingDate")).ToString(@"yyyy-MM-ddThh:mm:sszzz").Substring(0, 4),
                 SoftwareId = "12345678",
                 TIN = GetTIN(),
-                FIPSCode = "09",
+                FIPSCode = StateFIPSCodes[state],
                 BusinessAddress = GetBusinessAddress(),
                 AddressChangeElect = GetAddressChange(),
                 HouseholdEmployerElect = GetHouseHoldEmployer(),

@@ -297,7 +297,7 @@ namespace DradeLor21
                 ReturnType = ReturnHeaderStateTypeReturnType.StateWH,
                 FilingAction = GetFilingAction(),
                 TIN = GetTIN(),
-                FIPSCode = "09",
+                FIPSCode = StateFIPSCodes[state],
 
                 StateCode = Get("State").ToString(),
                 BusinessAddress = GetBusinessAddress(),

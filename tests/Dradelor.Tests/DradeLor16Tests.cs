@@ -37,6 +37,7 @@ namespace Dradelor.Tests
             Assert.Equal("2020-04-01", Value(t, "TaxPeriodBeginDate"));
             Assert.Equal("2020-07-31", Value(t, "DueDate"));
             Assert.Equal("2", Value(t, "Quarter"));
+            Assert.Equal("42", Value(t, "FIPSCode"));
             Assert.Equal("X", Value(t, "PaymentIncludedElect"));
             var wh = t.Descendants(E + "StateWH").Single();
             Assert.Equal("PA-W3", Value(wh, "Form"));
@@ -55,6 +56,7 @@ namespace Dradelor.Tests
             Assert.Equal("Syvetix Software", t.Descendants(E + "OriginHeaderReference").Single().Attribute("originId").Value);
             Assert.Empty(t.Descendants(E + "SelfFilingManifest"));
             Assert.Empty(t.Descendants(E + "Form"));
+            Assert.Equal("34", Value(t, "FIPSCode"));
             Assert.Equal("X", Value(t, "AddressChangeElect"));
             Assert.Equal("X", Value(t, "HouseholdEmployerElect"));
             Assert.Empty(t.Descendants(E + "PaymentIncludedElect"));

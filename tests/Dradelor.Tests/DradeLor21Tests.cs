@@ -39,6 +39,7 @@ namespace Dradelor.Tests
             var header = doc.Descendants(Efile + "ReturnHeaderState").Single();
             Assert.Equal("StateWH", header.Element(Efile + "ReturnType").Value);
             Assert.Equal("IL", header.Element(Efile + "StateCode").Value);
+            Assert.Equal("17", header.Element(Efile + "FIPSCode").Value);
             Assert.Equal("2026-07-31", header.Element(Efile + "DueDate").Value);
             Assert.Equal(doc.Descendants(Efile + "OriginId").Single().Value, doc.Descendants(Efile + "TransmissionManifest").Single().Element(Efile + "OriginHeaderReference").Attribute("originId").Value);
             Assert.Equal(new[] { "400 Lake Street", "Suite 210" }, header.Descendants(Efile + "AddressLine").Select(e => e.Value));
